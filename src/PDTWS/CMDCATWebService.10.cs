@@ -577,5 +577,12 @@ namespace PrilaLio.PDTWS {
                         Cig,
                         datapubblicazione}, this.Temis_DataPubblicazioneSetOperationCompleted, userState);
         }
+
+        private void OnTemis_DataPubblicazioneSetOperationCompleted(object arg) {
+            if ((this.Temis_DataPubblicazioneSetCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.Temis_DataPubblicazioneSetCompleted(this, new Temis_DataPubblicazioneSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -691,5 +691,22 @@ namespace PrilaLio.PDTWS {
             // be cancelled individually.
             this.AccessStatisticGetAsync(statisticType, DateFrom, DateTo, null);
         }
+        
+        public void AccessStatisticGetAsync(string statisticType, System.DateTime DateFrom, System.DateTime DateTo, object userState) {
+            if ((this.AccessStatisticGetOperationCompleted == null)) {
+                this.AccessStatisticGetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAccessStatisticGetOperationCompleted);
+            }
+            this.InvokeAsync("AccessStatisticGet", new object[] {
+                        statisticType,
+                        DateFrom,
+                        DateTo}, this.AccessStatisticGetOperationCompleted, userState);
+        }
+        
+        private void OnAccessStatisticGetOperationCompleted(object arg) {
+            if ((this.AccessStatisticGetCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AccessStatisticGetCompleted(this, new AccessStatisticGetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -699,5 +699,12 @@ namespace PrilaLio.PDTWS {
                         idprofessione,
                         iddisciplina}, this.ARPSetOperationCompleted, userState);
         }
+        
+        private void OnARPSetOperationCompleted(object arg) {
+            if ((this.ARPSetCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ARPSetCompleted(this, new ARPSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -668,6 +668,24 @@ namespace PrilaLio.PDTWS {
             // Forwards with a null userState to the overload that accepts a state object.
             this.TreeViewGrantSetAsync(GrantOperator_User, Grant_NodePK, Grant_node, null);
         }
+        
+        /// <remarks/>
+        public void TreeViewGrantSetAsync(string GrantOperator_User, int Grant_NodePK, bool Grant_node, object userState) {
+            if ((this.TreeViewGrantSetOperationCompleted == null)) {
+                this.TreeViewGrantSetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnTreeViewGrantSetOperationCompleted);
+            }
+            this.InvokeAsync("TreeViewGrantSet", new object[] {
+                        GrantOperator_User,
+                        Grant_NodePK,
+                        Grant_node}, this.TreeViewGrantSetOperationCompleted, userState);
+        }
+        
+        private void OnTreeViewGrantSetOperationCompleted(object arg) {
+            if ((this.TreeViewGrantSetCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.TreeViewGrantSetCompleted(this, new TreeViewGrantSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
 
