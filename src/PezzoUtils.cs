@@ -1,9 +1,7 @@
 using System.Data;
 using System.Web;
 
-using OBDAVIO.Data.Classes;
-using OBDAVIO.Data.WS;
-using OBDAVIO.Data.WS.Helpers;
+using TCS.Data.WS.Helpers;
 
 
 namespace PrilaLio

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 
-using OBDAVIO.Data.Model;
 
 using PrilaLio.Data;
 using PrilaLio.Model.Types;

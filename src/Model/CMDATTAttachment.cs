@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Data;
 
-using OBDAVIO.Data.Model;
 
 using PrilaLio.Data;
 using PrilaLio.Model.Types;

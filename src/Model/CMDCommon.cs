@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Data;
-using PrilaLio.Assets;
 using PrilaLio.Data;
-using PrilaLio.Data.Classes;
 using PrilaLio.Model.Types;
-using TCSCoreUtils;
 
 namespace PrilaLio.Model
 {

@@ -289,7 +289,7 @@ namespace PrilaLio.Model
                             string.Empty, string.Empty, string.Empty, string.Empty,
                             string.Empty, string.Empty, string.Empty, string.Empty,
                             string.Empty, string.Empty, string.Empty, string.Empty,
-                            string.Empty, DateTime.MinValue, DateTime.MinValue, string.Empty, string.Empty,
+                            DateTime.MinValue, DateTime.MinValue, string.Empty, string.Empty,
                             string.Empty, 0, 0, 0, -1,  string.Empty, string.Empty, string.Empty,
                             string.Empty,-1, -1, -1, -1);
             if (dt.Rows.Count == 0)
