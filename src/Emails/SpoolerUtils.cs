@@ -75,7 +75,7 @@ namespace PrilaLio.Emails
         /// </summary>
         public static string GetParametrizedHtml(string templateFileName, string parameters)
         {
-            string folder = Path.Combine(Path.GetDirectoryName(typeof(SpoolerUtils).Assembly.Location), "Emails", "Templates");
+            string folder = Path.Combine(Path.GetDirectoryName(new Uri(typeof(SpoolerUtils).Assembly.CodeBase).LocalPath), "Emails", "Templates");
             StringBuilder html = new StringBuilder(File.ReadAllText(Path.Combine(folder, templateFileName)));
             NameValueCollection p = HttpUtility.ParseQueryString(parameters);
             foreach (string name in p.AllKeys)

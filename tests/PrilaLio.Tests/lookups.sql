@@ -1,0 +1,11 @@
+-- Lookup rows the tests bring to the replacement service's store.
+INSERT INTO Professione (Id, Descrizione) VALUES (1, 'Medico chirurgo'), (2, 'Odontoiatra');
+INSERT INTO Disciplina (Id, Codice, Descrizione, IdProfessione) VALUES
+    (10, 'CARD', 'Cardiologia', 1), (11, 'CHIR', 'Chirurgia generale', 1), (20, 'ODON', 'Odontoiatria', 2);
+INSERT INTO StatoCorso (Id, Significato, Descrizione) VALUES (3, 'Nuovo', 'Corso nuovo'), (7, 'Attestati', 'Invio attestati in corso');
+INSERT INTO TipoEvento (Id, Code, Descrizione) VALUES (1, 'RES', 'Residenziale'), (2, 'FAD', 'Formazione a distanza');
+INSERT INTO ATIStatoIscrizione (ATI_ID, ATI_DESCRIZIONE) VALUES (1, 'Partecipazione confermata'), (2, 'Partecipazione certificabile');
+INSERT INTO APC (Id, CodiceMinisteriale, Descrizione) VALUES (1, 'P100', 'Provider ordine');
+INSERT INTO Regione (Id, Codice, Descrizione) VALUES (12, 'LAZ', 'Lazio'), (3, 'LOM', 'Lombardia');
+INSERT INTO Provincia (Id, Regione, Descrizione, Sigla) VALUES (58, 'LAZ', 'Roma', 'RM'), (15, 'LOM', 'Milano', 'MI');
+INSERT INTO Comune (Id, Descrizione, Regione, Provincia) VALUES (1, 'Roma', 'LAZ', 'RM'), (2, 'Fiumicino', 'LAZ', 'RM'), (3, 'Milano', 'LOM', 'MI');
