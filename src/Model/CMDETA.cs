@@ -34,12 +34,13 @@ namespace PrilaLio.Model
 
         public static bool DeleteAllEtaOfAnc(int idCorso)
         {
-            CMDWSXResponse ret;
+            bool ret = true;
             using (SecureWS ws = new SecureWS())
             {
-                ret = ws.ARPDelete(idCorso);
+                foreach (DataRow dr in CMDCommon.ARPGet(0, idCorso).Rows)
+                    ret &= ws.ARPDelete(Convert.ToInt32(dr["Id"])).Result;
             }
-            return ret.Result;
+            return ret;
         }
 
 		#region Public Methods

@@ -65,5 +65,17 @@ namespace PDTWS.Stub
             if (date.Kind != DateTimeKind.Unspecified) date = date.ToLocalTime();
             return DateTime.SpecifyKind(date, DateTimeKind.Unspecified);
         }
+
+        /// <summary>
+        /// True when both texts are the same value, or dates less than a second apart.
+        /// </summary>
+        public static bool SameInstant(string a, string b)
+        {
+            DateTime x, y;
+            if (a == b) return true;
+            return DateTime.TryParse(a, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out x)
+                && DateTime.TryParse(b, CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out y)
+                && Math.Abs((x - y).TotalSeconds) < 1;
+        }
     }
 }

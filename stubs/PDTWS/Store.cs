@@ -114,7 +114,7 @@ namespace PDTWS.Stub
         /// <summary>
         /// Conditions for the arguments named like a column (equality) or like a column with a
         /// range suffix (from/to, Da/A). A "no filter" value sets no condition: empty text, 0, -1,
-        /// the lowest dates, and a range whose two ends are the same.
+        /// the lowest dates, and a range whose two ends are the same instant (within a second).
         /// </summary>
         public List<string> Filter(string table, IList<Arg> args, List<object> bound)
         {
@@ -134,7 +134,7 @@ namespace PDTWS.Stub
                             string stem = arg.Name.Substring(0, arg.Name.Length - range[end].Length);
                             if (!cols.ContainsKey(stem)) continue;
                             Arg other = args.FirstOrDefault(a => a.Name.Equals(stem + range[1 - end], StringComparison.OrdinalIgnoreCase));
-                            if (other != null && other.Text == arg.Text) break;
+                            if (other != null && Arg.SameInstant(other.Text, arg.Text)) break;
                             column = cols.Keys.First(c => c.Equals(stem, StringComparison.OrdinalIgnoreCase));
                             op = end == 0 ? ">=" : "<=";
                         }
