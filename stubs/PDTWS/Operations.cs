@@ -25,11 +25,25 @@ namespace PDTWS.Stub
         };
 
         /// <summary>
-        /// Parameter names that differ from their column only by a slip of the wire name.
+        /// Parameters named otherwise than their column: "Operation:parameter", or "parameter" in
+        /// every operation.
         /// </summary>
         private static readonly Dictionary<string, string> Renames = new Dictionary<string, string>
         {
             { "datainzioto", "datainizioto" },
+            { "ANPGet:DataIscrizioneDa", "DataInserimentoDa" },
+            { "ANPGet:DataIscrizioneA", "DataInserimentoA" },
+            { "ASOGet:descrizione", "ASO_DESCRIZIONE" },
+            { "ASOGet:url", "ASO_URL" },
+            { "ASOGet:indirizzo", "ASO_Indirizzo" },
+            { "ASOGet:telefono", "ASO_Tel" },
+            { "ASOGet:fax", "ASO_Fax" },
+            { "ASOGet:faxvis", "ASO_FAX_VISIBLE" },
+            { "ASOGet:email", "ASO_EMAIL" },
+            { "ASOGet:nomecontatto", "ASO_NomeContatto" },
+            { "ASOGet:cognomecontatto", "ASO_CognomeContatto" },
+            { "ASOGet:telcontatto", "ASO_TelContatto" },
+            { "ASOGet:emailcontatto", "ASO_EmailContatto" },
         };
 
         public Operations(Store store, string uploadFolder)
@@ -40,6 +54,13 @@ namespace PDTWS.Stub
             {
                 { "GetConfig", GetConfig },
                 { "CourseGet", CourseGet },
+                { "ANRProfessioniGet", args => new Response(store.Get("Professione", args)) },
+                { "ANRControllaInsRel", args => new Response(store.Get("ARS", args)) },
+                { "SessionUserAccess", SessionUserAccess },
+                { "SessionUserAccessMail", SessionUserAccessMail },
+                { "SendMailAttestatoSessione", SendMailAttestatoSessione },
+                { "PresenzeGet", PresenzeGet },
+                { "PresenzeInSalaGet", PresenzeInSalaGet },
             };
         }
 
@@ -48,7 +69,8 @@ namespace PDTWS.Stub
             foreach (Arg arg in args)
             {
                 string rename;
-                if (Renames.TryGetValue(arg.Name, out rename)) arg.Name = rename;
+                if (Renames.TryGetValue(name + ":" + arg.Name, out rename) || Renames.TryGetValue(arg.Name, out rename))
+                    arg.Name = rename;
             }
             Func<List<Arg>, object> operation;
             if (special.TryGetValue(name, out operation)) return operation(args);
@@ -95,6 +117,125 @@ namespace PDTWS.Stub
             List<string> states = Find(args, "idStati").Element.Elements().Select(e => e.Value).ToList();
             if (states.Count > 0) where.Add("TipoStato IN (" + string.Join(", ", states.Select(s => int.Parse(s))) + ")");
             return new Response(store.Query("SELECT * FROM " + store.ReadSource("ANC") + " WHERE " + string.Join(" AND ", where) + " ORDER BY Id", values.ToArray()));
+        }
+
+        /// <summary>
+        /// Puts a mail into the spool instead of sending it.
+        /// </summary>
+        private void Spool(string address, string template, params string[] nameValues)
+        {
+            List<string> pairs = new List<string>();
+            for (int i = 0; i < nameValues.Length; i += 2)
+                pairs.Add(Uri.EscapeDataString(nameValues[i]) + "=" + Uri.EscapeDataString(nameValues[i + 1] ?? ""));
+            store.Execute("INSERT INTO MailBox (Id, EmailAddress, TemplateFileName, Parameters, Sent) "
+                + "VALUES ((SELECT IFNULL(MAX(Id), 0) + 1 FROM MailBox), @p0, @p1, @p2, 0)", address, template, string.Join("&", pairs));
+        }
+
+        private DataRow Participant(int idCorso, int idAnp)
+        {
+            DataTable t = store.Query("SELECT * FROM v_ANP WHERE Id = @p0 AND IdCorso = @p1", idAnp, idCorso);
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        /// <summary>
+        /// Records an access of the participant of the course with that fiscal code to a
+        /// session; Mode is the record's code (I entry, U exit, ...). Answers the record.
+        /// </summary>
+        private object SessionUserAccess(List<Arg> args)
+        {
+            DataTable anp = store.Query("SELECT Id FROM ANP WHERE IdCorso = @p0 AND CodiceFiscale = @p1",
+                Find(args, "idCorso").Int, Find(args, "codiceFiscale").Text);
+            if (anp.Rows.Count == 0) return Response.Failure("No participant of the course has this fiscal code");
+            int id = Convert.ToInt32(store.Query("SELECT IFNULL(MAX(Id), 0) + 1 FROM APT").Rows[0][0]);
+            store.Execute("INSERT INTO APT (Id, IdSessioneCorso, IdPartecipante, In_Out, DataOra) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                id, Find(args, "sessione").Int, anp.Rows[0][0], Find(args, "Mode").Text, DateTime.Now);
+            return new Response(store.Query("SELECT * FROM APT WHERE Id = @p0", id));
+        }
+
+        /// <summary>
+        /// Mails the participant that the access to the session is confirmed; false when the
+        /// participant is not one of the course or has no address.
+        /// </summary>
+        private object SessionUserAccessMail(List<Arg> args)
+        {
+            DataRow anp = Participant(Find(args, "idCorso").Int, Find(args, "idAnp").Int);
+            if (anp == null || string.IsNullOrEmpty(anp["Mail"].ToString())) return false;
+            Spool(anp["Mail"].ToString(), "accessoSessione.html", "Nome", anp["Nome"].ToString(), "Cognome", anp["Cognome"].ToString(),
+                "IdSessione", Find(args, "idSessione").Text);
+            return true;
+        }
+
+        /// <summary>
+        /// Mails the participant the certificate of a session and records it as sent; false when
+        /// the participant is not one of the course or has no address.
+        /// </summary>
+        private object SendMailAttestatoSessione(List<Arg> args)
+        {
+            int course = Find(args, "CourseId").Int, session = Find(args, "SessionId").Int;
+            DataRow anp = Participant(course, Find(args, "anpid").Int);
+            if (anp == null || string.IsNullOrEmpty(anp["Mail"].ToString())) return false;
+            Spool(anp["Mail"].ToString(), "attestatoSessione.html", "Nome", anp["Nome"].ToString(), "Cognome", anp["Cognome"].ToString(),
+                "IdCorso", course.ToString(), "IdSessione", session.ToString());
+            store.Execute("INSERT INTO ANCSentCeritficates (Id, IdCorso, IdSessioneCorso, IdPartecipante, IsRelatore, DataInvio) "
+                + "VALUES ((SELECT IFNULL(MAX(Id), 0) + 1 FROM ANCSentCeritficates), @p0, @p1, @p2, 0, @p3)", course, session, anp["Id"], DateTime.Now);
+            return true;
+        }
+
+        /// <summary>
+        /// Attendance of a participant, one row per session of the course: first entry, last
+        /// exit (the session's end while none is recorded), minutes present within the session's
+        /// times, and the course's total minutes and percentage. ErrorCode 1 marks a session with
+        /// no entry.
+        /// </summary>
+        private object PresenzeGet(List<Arg> args)
+        {
+            int course = Find(args, "IdCorso").Int, anp = Find(args, "IdPartecipante").Int;
+            DataTable result = store.Query("SELECT s.IdCorso, s.Id AS IdSessioneCorso, @p1 AS IdPartecipante, s.DataInizio, s.DataFine, "
+                + "(SELECT MIN(DataOra) FROM APT WHERE IdSessioneCorso = s.Id AND IdPartecipante = @p1 AND In_Out = 'I') AS oraIn, "
+                + "(SELECT MAX(DataOra) FROM APT WHERE IdSessioneCorso = s.Id AND IdPartecipante = @p1 AND In_Out = 'U') AS oraOut "
+                + "FROM ACS s WHERE s.IdCorso = @p0 ORDER BY s.DataInizio", course, anp);
+            foreach (string c in new[] { "minutipresenza", "ErrorCode", "TotaleMinutiPresenza", "PercentualeCompletata" })
+                result.Columns.Add(c, typeof(int));
+            result.Columns.Add("ErrorDescription", typeof(string));
+            DataTable presence = result.Clone();
+            presence.Columns["oraIn"].DataType = typeof(DateTime);
+            presence.Columns["oraOut"].DataType = typeof(DateTime);
+            double total = 0, planned = 0;
+            foreach (DataRow dr in result.Rows)
+            {
+                DateTime start = (DateTime)dr["DataInizio"], end = (DateTime)dr["DataFine"];
+                DateTime oraIn = dr["oraIn"] is DBNull ? start : Convert.ToDateTime(dr["oraIn"]);
+                DateTime oraOut = dr["oraOut"] is DBNull ? end : Convert.ToDateTime(dr["oraOut"]);
+                double minutes = dr["oraIn"] is DBNull ? 0
+                    : Math.Max(0, ((oraOut < end ? oraOut : end) - (oraIn > start ? oraIn : start)).TotalMinutes);
+                total += minutes;
+                planned += (end - start).TotalMinutes;
+                presence.Rows.Add(dr["IdCorso"], dr["IdSessioneCorso"], anp, start, end, oraIn, oraOut, (int)minutes,
+                    dr["oraIn"] is DBNull ? 1 : 0, 0, 0, dr["oraIn"] is DBNull ? "Nessun ingresso registrato" : "");
+            }
+            foreach (DataRow dr in presence.Rows)
+            {
+                dr["TotaleMinutiPresenza"] = (int)total;
+                dr["PercentualeCompletata"] = planned > 0 ? (int)(total * 100 / planned) : 0;
+            }
+            return new Response(presence);
+        }
+
+        /// <summary>
+        /// The access records of the course's sessions with the participant's name, of one
+        /// participant when IdPartecipante is set; mode 1 keeps only those in the room now (whose
+        /// last record is an entry).
+        /// </summary>
+        private object PresenzeInSalaGet(List<Arg> args)
+        {
+            int anp = Find(args, "IdPartecipante").Int;
+            string sql = "SELECT t.*, p.Nome, p.Cognome, p.CodiceFiscale FROM APT t JOIN ACS s ON s.Id = t.IdSessioneCorso "
+                + "JOIN ANP p ON p.Id = t.IdPartecipante WHERE s.IdCorso = @p0"
+                + (anp > 0 ? " AND t.IdPartecipante = @p1" : "")
+                + (Find(args, "mode").Int == 1 ? " AND t.In_Out = 'I' AND NOT EXISTS (SELECT 1 FROM APT l WHERE l.IdPartecipante = t.IdPartecipante "
+                    + "AND l.IdSessioneCorso = t.IdSessioneCorso AND l.Id > t.Id)" : "")
+                + " ORDER BY t.Id";
+            return new Response(store.Query(sql, Find(args, "IdCorso").Int, anp));
         }
     }
 }

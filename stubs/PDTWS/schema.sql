@@ -3,7 +3,16 @@
 -- DECIMAL Decimal, TEXT String. Reads go through the view v_X where there is one.
 PRAGMA foreign_keys = ON;
 
+-- Settings of the service (GetConfig), under the keys as the library spells them
 CREATE TABLE Config (Key TEXT PRIMARY KEY, Value TEXT);
+INSERT INTO Config (Key, Value) VALUES
+    ('ApplicationName', 'PrilaLio'), ('TestEnvironmet', 'True'), ('Environmet', 'PDTWS stub'),
+    ('AttachmentSpoolRoot', 'Attachments'), ('CertificateFolder', 'Certificates');
+
+-- Mail the service would send: its spool (MailBoxGet)
+CREATE TABLE MailBox (
+    Id INT PRIMARY KEY, EmailAddress TEXT, TemplateFileName TEXT, Parameters TEXT, Sent INT DEFAULT 0,
+    InsertDate DATETIME DEFAULT (datetime('now', 'localtime')));
 
 -- Courses and what belongs to them
 CREATE TABLE ANC (
@@ -59,3 +68,49 @@ CREATE TABLE Segreteria (Id INT PRIMARY KEY, Descrizione TEXT, Indirizzo TEXT);
 CREATE TABLE Regione (Id INT PRIMARY KEY, Codice TEXT, Descrizione TEXT);
 CREATE TABLE Provincia (Id INT PRIMARY KEY, Regione TEXT, Descrizione TEXT, Sigla TEXT);
 CREATE TABLE Comune (Id INT PRIMARY KEY, Descrizione TEXT, Regione TEXT, Provincia TEXT);
+
+-- Speakers and course speakers
+CREATE TABLE ANR (
+    Id INT PRIMARY KEY, Nome TEXT, Cognome TEXT, CodiceFiscale TEXT, Qualifica TEXT,
+    FileCurriculum TEXT, Email TEXT, IsContattabile INT, DataNascita DATETIME, LuogoNascita TEXT);
+CREATE TABLE ARS (
+    Id INT PRIMARY KEY, IdCorso INT NOT NULL REFERENCES ANC (Id) ON DELETE CASCADE,
+    IdRelatore INT NOT NULL REFERENCES ANR (Id), FileCurriculum TEXT, TipoRelatore INT,
+    NumeroCrediti DECIMAL);
+
+-- Participants; the view names the flags as the library reads them and adds the descriptions
+CREATE TABLE ANP (
+    Id INT PRIMARY KEY, IdCorso INT NOT NULL REFERENCES ANC (Id) ON DELETE CASCADE,
+    IdSessioneCorso INT, Nome TEXT, Cognome TEXT, CodiceFiscale TEXT, Sesso TEXT, Telefono TEXT,
+    Cellulare TEXT, Fax TEXT, Mail TEXT, Indirizzo TEXT, Cap TEXT, Citta TEXT, Provincia TEXT,
+    DataNascita DATETIME, CittaNascita TEXT, ProvNascita TEXT, TipoProfessione INT,
+    TipoDisciplina INT, TipoProsizioneProfessionale INT, blnEsterno INT, blnSpecializzando INT,
+    EnteLavoro TEXT, RepartoLavoro TEXT, CittaLavoro TEXT, OrdineAppartenenza TEXT,
+    IscrizioneOrdineMediciNum TEXT, IscrizioneOrdineOdontoiatriNum TEXT, TipoStatoIscrizione INT,
+    InfoPagamento TEXT, DataInserimento DATETIME, MailRicevuta INT);
+CREATE VIEW v_ANP AS
+    SELECT a.*, a.blnEsterno AS Esterno, a.blnSpecializzando AS Specializzando,
+        p.Descrizione AS TipoProfessioneDesc, d.Descrizione AS TipoDisciplinaDesc,
+        pp.Descrizione AS TipoProsizioneProfessionaleDesc
+    FROM ANP a
+        LEFT JOIN Professione p ON p.Id = a.TipoProfessione
+        LEFT JOIN Disciplina d ON d.Id = a.TipoDisciplina
+        LEFT JOIN PosizioneProfessionale pp ON pp.Id = a.TipoProsizioneProfessionale;
+
+-- Organizing secretariats; the library reads the key as ASO_ID
+CREATE TABLE ASO (
+    Id INT PRIMARY KEY, ASO_DESCRIZIONE TEXT, ASO_URL TEXT, ASO_Indirizzo TEXT, ASO_Tel TEXT,
+    ASO_Fax TEXT, ASO_FAX_VISIBLE BIT, ASO_EMAIL TEXT, ASO_NomeContatto TEXT,
+    ASO_CognomeContatto TEXT, ASO_TelContatto TEXT, ASO_EmailContatto TEXT);
+CREATE VIEW v_ASO AS SELECT ASO.*, Id AS ASO_ID FROM ASO;
+
+-- Attendance: the access records of the participants to the sessions (In_Out: I entry, U exit)
+CREATE TABLE APT (
+    Id INT PRIMARY KEY, IdSessioneCorso INT NOT NULL REFERENCES ACS (Id) ON DELETE CASCADE,
+    IdPartecipante INT NOT NULL REFERENCES ANP (Id) ON DELETE CASCADE, In_Out TEXT,
+    FlagValidita INT DEFAULT 1, DataOra DATETIME DEFAULT (datetime('now', 'localtime')));
+
+-- Certificates sent, to participants or to speakers (ANCSentCeritficatesGet, sic)
+CREATE TABLE ANCSentCeritficates (
+    Id INT PRIMARY KEY, IdCorso INT, IdSessioneCorso INT, IdPartecipante INT, IsRelatore BIT,
+    DataInvio DATETIME DEFAULT (datetime('now', 'localtime')));

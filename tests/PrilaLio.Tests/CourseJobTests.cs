@@ -168,10 +168,11 @@ namespace PrilaLio.Tests
             Assert.Equal(2, CMDCommon.ATIStatoIscrizioneGet("", "").Rows.Count);
             Assert.Equal("P100", CMDCommon.ProviderGet(1, "", "").Rows[0]["CodiceMinisteriale"]);
             Assert.Single(CMDCommon.APCGet(0, "P100", "").Rows);
+            Assert.Equal("Dipendente", CMDCommon.PosizioneProfessionaleGet(1, "").Rows[0]["Descrizione"]);
             // Lookups with no rows answer an empty table, not null.
             foreach (DataTable empty in new[] { CMDCommon.ACLGet(0, 0, "", "", ""), CMDCommon.ObiettivoFormativoGet("", "", ""),
                 CMDCommon.DocenzeGet("", "", ""), CMDCommon.VerApprendimentoGet("", "", ""), CMDCommon.VerPresenzaGet("", "", ""),
-                CMDCommon.TipoProvenienzaGet("", "", ""), CMDCommon.PosizioneProfessionaleGet(0, ""), CMDCommon.SegreteriaGet("", "", "") })
+                CMDCommon.TipoProvenienzaGet("", "", ""), CMDCommon.SegreteriaGet("", "", "") })
                 Assert.Empty(empty.Rows);
         }
 

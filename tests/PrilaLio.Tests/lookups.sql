@@ -9,3 +9,4 @@ INSERT INTO APC (Id, CodiceMinisteriale, Descrizione) VALUES (1, 'P100', 'Provid
 INSERT INTO Regione (Id, Codice, Descrizione) VALUES (12, 'LAZ', 'Lazio'), (3, 'LOM', 'Lombardia');
 INSERT INTO Provincia (Id, Regione, Descrizione, Sigla) VALUES (58, 'LAZ', 'Roma', 'RM'), (15, 'LOM', 'Milano', 'MI');
 INSERT INTO Comune (Id, Descrizione, Regione, Provincia) VALUES (1, 'Roma', 'LAZ', 'RM'), (2, 'Fiumicino', 'LAZ', 'RM'), (3, 'Milano', 'LOM', 'MI');
+INSERT INTO PosizioneProfessionale (Id, Descrizione) VALUES (1, 'Dipendente'), (2, 'Libero professionista');
