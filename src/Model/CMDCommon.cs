@@ -421,7 +421,17 @@ namespace PrilaLio.Model
         }
         public static DataTable LegaleSet(int Id, string Username, string Struttura, string WSStruttura)
         {
-            return null;
+            try
+            {
+                SecureWS ws = new SecureWS();
+                PrilaLio.PDTWS.CMDWSXResponse ret = ws.LegaleSet(Id, Username, Struttura, WSStruttura, string.Empty, string.Empty);
+                if (!ret.Result == true) { return null; }
+                return ret.DataSet.Tables[0];
+            }
+            catch (Exception)
+            {
+                return null;
+            }
         }
         public static DataTable LegalDelete(int Id)
         {

@@ -2,7 +2,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 
 namespace PDTWS.Stub
 {
@@ -25,6 +27,14 @@ namespace PDTWS.Stub
         };
 
         /// <summary>
+        /// Keys other than Id.
+        /// </summary>
+        private static readonly Dictionary<string, string> Keys = new Dictionary<string, string>
+        {
+            { "TreeView", "Node_PK" },
+        };
+
+        /// <summary>
         /// Parameters named otherwise than their column: "Operation:parameter", or "parameter" in
         /// every operation.
         /// </summary>
@@ -33,6 +43,9 @@ namespace PDTWS.Stub
             { "datainzioto", "datainizioto" },
             { "ANPGet:DataIscrizioneDa", "DataInserimentoDa" },
             { "ANPGet:DataIscrizioneA", "DataInserimentoA" },
+            { "MessageSpoolerGet:isworked", "Worked" },
+            { "MessageSpoolerGetAll:isworked", "Worked" },
+            { "TreeViewGrantDelete:Operator_User", "GrantOperator_User" },
             { "ASOGet:descrizione", "ASO_DESCRIZIONE" },
             { "ASOGet:url", "ASO_URL" },
             { "ASOGet:indirizzo", "ASO_Indirizzo" },
@@ -54,6 +67,7 @@ namespace PDTWS.Stub
             {
                 { "GetConfig", GetConfig },
                 { "CourseGet", CourseGet },
+                { "MessageSpoolerGetAll", args => new Response(store.Get("MessageSpooler", args)) },
                 { "ANRProfessioniGet", args => new Response(store.Get("Professione", args)) },
                 { "ANRControllaInsRel", args => new Response(store.Get("ARS", args)) },
                 { "SessionUserAccess", SessionUserAccess },
@@ -61,6 +75,15 @@ namespace PDTWS.Stub
                 { "SendMailAttestatoSessione", SendMailAttestatoSessione },
                 { "PresenzeGet", PresenzeGet },
                 { "PresenzeInSalaGet", PresenzeInSalaGet },
+                { "CMDDATMessageSpoolerAuthorGet", args => Distinct("MessageSpooler", "Author") },
+                { "CMDDATMessageSpoolerCategoriaGet", args => Distinct("MessageSpooler", "Categoria") },
+                { "CMDFileAuthorGet", args => Distinct("CMDFile", "Author") },
+                { "CMDFileSubjectGet", args => Distinct("CMDFile", "Subject") },
+                { "AttachmentGet", AttachmentGet },
+                { "AttachmentSet", AttachmentSet },
+                { "TreeViewGrantSet", TreeViewGrantSet },
+                { "ANACGet", args => new Response(store.Query("SELECT * FROM MSDGare WHERE substr(DataPubblicazione, 1, 4) = @p0 ORDER BY Id", Find(args, "Anno").Text)) },
+                { "RiepilogoGet", RiepilogoGet },
             };
         }
 
@@ -81,7 +104,8 @@ namespace PDTWS.Stub
                 if (!Tables.TryGetValue(name, out table)) table = name.Substring(0, name.Length - verb.Length);
                 if (store.Columns(table).Count == 0) break;
                 if (verb == "Get") return new Response(store.Get(table, args));
-                if (verb == "Set") return new Response(store.Set(table, args));
+                string key;
+                if (verb == "Set") return new Response(store.Set(table, args, Keys.TryGetValue(table, out key) ? key : "Id"));
                 return new Response(store.Delete(table, args));
             }
             throw new NotSupportedException("Operation not served: " + name);
@@ -236,6 +260,73 @@ namespace PDTWS.Stub
                     + "AND l.IdSessioneCorso = t.IdSessioneCorso AND l.Id > t.Id)" : "")
                 + " ORDER BY t.Id";
             return new Response(store.Query(sql, Find(args, "IdCorso").Int, anp));
+        }
+
+        /// <summary>
+        /// The distinct non-empty values of a column, in order.
+        /// </summary>
+        private Response Distinct(string table, string column)
+        {
+            return new Response(store.Query("SELECT DISTINCT " + Store.Quote(column) + " FROM " + Store.Quote(table)
+                + " WHERE IFNULL(" + Store.Quote(column) + ", '') <> '' ORDER BY 1"));
+        }
+
+        /// <summary>
+        /// The attachments of a message: one row for each file name of its PictureName.
+        /// </summary>
+        private object AttachmentGet(List<Arg> args)
+        {
+            DataTable files = new DataTable("Table");
+            files.Columns.Add("FileName", typeof(string));
+            foreach (DataRow dr in store.Query("SELECT PictureName FROM MessageSpooler WHERE Id = @p0", Find(args, "id").Int).Rows)
+                foreach (string name in dr[0].ToString().Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+                    files.Rows.Add(name);
+            return new Response(files);
+        }
+
+        /// <summary>
+        /// Stores the uploaded file (bytes, or text) under its name in the stub's folder.
+        /// </summary>
+        private object AttachmentSet(List<Arg> args)
+        {
+            string name = Path.GetFileName(Find(args, "attachmentFileName").Text ?? "");
+            if (name.Length == 0) return Response.Failure("No file name");
+            Arg attachment = Find(args, "attachment");
+            string folder = Path.Combine(uploadFolder, Find(args, "subFolder").Text ?? "");
+            Directory.CreateDirectory(folder);
+            XAttribute type = attachment.Element.Attributes().FirstOrDefault(a => a.Name.LocalName == "type");
+            if (type != null && type.Value.EndsWith("base64Binary"))
+                File.WriteAllBytes(Path.Combine(folder, name), Convert.FromBase64String(attachment.Text));
+            else
+                File.WriteAllText(Path.Combine(folder, name), attachment.Text ?? "");
+            DataTable saved = new DataTable("Table");
+            saved.Columns.Add("FileName", typeof(string));
+            saved.Rows.Add(name);
+            return new Response(saved);
+        }
+
+        /// <summary>
+        /// Grants (Grant_node true) or withdraws one node to an operator; answers the operator's
+        /// grants.
+        /// </summary>
+        private object TreeViewGrantSet(List<Arg> args)
+        {
+            string user = Find(args, "GrantOperator_User").Text;
+            int node = Find(args, "Grant_NodePK").Int;
+            store.Execute(Find(args, "Grant_node").Bool
+                ? "INSERT OR IGNORE INTO TreeViewGrant (GrantOperator_User, Grant_NodePK) VALUES (@p0, @p1)"
+                : "DELETE FROM TreeViewGrant WHERE GrantOperator_User = @p0 AND Grant_NodePK = @p1", user, node);
+            return new Response(store.Query("SELECT * FROM TreeViewGrant WHERE GrantOperator_User = @p0 ORDER BY Grant_NodePK", user));
+        }
+
+        /// <summary>
+        /// The messages of a year (by insert date), of one type when Typecode is set.
+        /// </summary>
+        private object RiepilogoGet(List<Arg> args)
+        {
+            int type = Find(args, "Typecode").Int;
+            return new Response(store.Query("SELECT * FROM v_MessageSpooler WHERE substr(InsertDate, 1, 4) = @p0"
+                + (type > 0 ? " AND TypeCode = @p1" : "") + " ORDER BY Id", Find(args, "Anno").Text, type.ToString()));
         }
     }
 }

@@ -114,3 +114,44 @@ CREATE TABLE APT (
 CREATE TABLE ANCSentCeritficates (
     Id INT PRIMARY KEY, IdCorso INT, IdSessioneCorso INT, IdPartecipante INT, IsRelatore BIT,
     DataInvio DATETIME DEFAULT (datetime('now', 'localtime')));
+
+-- Messages; the view names the user type as the library reads it
+CREATE TABLE MessageSpooler (
+    Id INT PRIMARY KEY, Description TEXT, UserCode INT, usertypecode TEXT, AncId INT, TypeCode TEXT,
+    Subject TEXT, Body TEXT, PictureName TEXT, ExpireDate DATETIME, Worked INT, Author TEXT,
+    Categoria TEXT, InsertDate DATETIME, MSDId INT, OperatorCode TEXT, FatherId INT,
+    CaricamentoDate DATETIME);
+CREATE VIEW v_MessageSpooler AS SELECT MessageSpooler.*, usertypecode AS UserTypeId FROM MessageSpooler;
+-- Message types; MSDName names the detail table of the type
+CREATE TABLE MessageType (Code TEXT PRIMARY KEY, Caption TEXT, Description TEXT, MSDName TEXT);
+CREATE TABLE CMDDATMessageSpoolerHistory (
+    Id INT PRIMARY KEY, OperationCode TEXT, MessageSpoolerId INT, PubblicationDate DATETIME);
+CREATE TABLE FirstMessage (Id INT PRIMARY KEY, MessageSpoolerId INT, VisualizationType INT, MessageImage TEXT);
+CREATE TABLE EnuComboType (Id INT PRIMARY KEY, Descrizione TEXT, MSDTab TEXT, ComboType TEXT);
+CREATE TABLE Pagamenti (
+    Id INT PRIMARY KEY, MessageSpoolerId INT, Descrizione TEXT, Importo DECIMAL,
+    PubblicationDate DATETIME, OperatorCode TEXT, Beneficiario TEXT, TipologiaSpesa TEXT,
+    datapagamento DATETIME);
+
+-- Detail records of the published messages
+CREATE TABLE MSDTitolari (Id INT PRIMARY KEY, Descrizione TEXT, DataPubblicazione DATETIME);
+CREATE TABLE MSDRubrica (Id INT PRIMARY KEY, Descrizione TEXT, DataPubblicazione DATETIME);
+CREATE TABLE MSDConsulenze (Id INT PRIMARY KEY, Descrizione TEXT, DataPubblicazione DATETIME);
+CREATE TABLE MSDDirigenti (Id INT PRIMARY KEY, Descrizione TEXT, DataPubblicazione DATETIME);
+CREATE TABLE MSDGare (Id INT PRIMARY KEY, Descrizione TEXT, DataPubblicazione DATETIME, Cig TEXT, Importo DECIMAL);
+CREATE TABLE Patrimonio (Id INT PRIMARY KEY, Descrizione TEXT, DataPubblicazione DATETIME);
+
+-- Legal records, tree view and its grants
+CREATE TABLE Legale (Id INT PRIMARY KEY, UserName TEXT, Struttura TEXT, WSStruttura TEXT, email TEXT, emailpec TEXT);
+CREATE TABLE TreeView (
+    Node_PK INT PRIMARY KEY, Parent_PK TEXT, Node_Name TEXT, NODE_DESC TEXT,
+    RIFERIMENTO_NORMATIVO TEXT, ARTICOLO_LEGGE TEXT, LINK_ARTICOLO_LEGGE TEXT);
+CREATE TABLE TreeViewGrant (
+    GrantOperator_User TEXT, Grant_NodePK INT REFERENCES TreeView (Node_PK) ON DELETE CASCADE,
+    PRIMARY KEY (GrantOperator_User, Grant_NodePK));
+
+-- Files and their types
+CREATE TABLE CMDFile (
+    Id INT PRIMARY KEY, FilePath TEXT, FileType INT, Name TEXT, Description TEXT,
+    ReferenceDate DATETIME, IsPublic INT, ItemId INT, Author TEXT, Subject TEXT);
+CREATE TABLE FileType (Id INT PRIMARY KEY, Caption TEXT, Description TEXT, IsAuthor INT, TabellaAssociata TEXT);

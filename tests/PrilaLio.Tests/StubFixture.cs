@@ -14,6 +14,7 @@ namespace PrilaLio.Tests
     public class StubFixture : IDisposable
     {
         public Store Store { get; private set; }
+        public string Uploads { get; private set; }
         private readonly SoapServer server;
 
         public StubFixture()
@@ -24,7 +25,8 @@ namespace PrilaLio.Tests
             probe.Stop();
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             Store = new Store(":memory:", new[] { Path.Combine(folder, "lookups.sql") });
-            server = new SoapServer(port, Store, Path.Combine(Path.GetTempPath(), "PrilaLio.Tests." + port));
+            Uploads = Path.Combine(Path.GetTempPath(), "PrilaLio.Tests." + port);
+            server = new SoapServer(port, Store, Uploads);
             Properties.Settings.Default["PrilaLio_PDTWS_CMDCATWebService"] = server.Url;
         }
 
@@ -32,6 +34,7 @@ namespace PrilaLio.Tests
         {
             server.Dispose();
             Store.Dispose();
+            if (Directory.Exists(Uploads)) Directory.Delete(Uploads, true);
         }
     }
 

@@ -10,3 +10,9 @@ INSERT INTO Regione (Id, Codice, Descrizione) VALUES (12, 'LAZ', 'Lazio'), (3, '
 INSERT INTO Provincia (Id, Regione, Descrizione, Sigla) VALUES (58, 'LAZ', 'Roma', 'RM'), (15, 'LOM', 'Milano', 'MI');
 INSERT INTO Comune (Id, Descrizione, Regione, Provincia) VALUES (1, 'Roma', 'LAZ', 'RM'), (2, 'Fiumicino', 'LAZ', 'RM'), (3, 'Milano', 'LOM', 'MI');
 INSERT INTO PosizioneProfessionale (Id, Descrizione) VALUES (1, 'Dipendente'), (2, 'Libero professionista');
+INSERT INTO MessageType (Code, Caption, Description, MSDName) VALUES
+    ('1', 'News', 'Notizie', ''), ('30', 'Rubrica', 'Rubrica telefonica', 'T_MSDRubrica'), ('31', 'Gare', 'Bandi di gara', 'T_MSDGare');
+INSERT INTO MSDRubrica (Id, Descrizione) VALUES (1, 'Rubrica uno'), (2, 'Rubrica due');
+INSERT INTO MSDGare (Id, Descrizione, DataPubblicazione, Cig, Importo) VALUES
+    (1, 'Gara pulizie', '2030-03-01 00:00:00', 'CIG1', 1000), (2, 'Gara server', '2031-04-01 00:00:00', 'CIG2', 5000);
+INSERT INTO FileType (Id, Caption, Description, IsAuthor, TabellaAssociata) VALUES (1, 'Documenti', 'Documenti', 0, ''), (2, 'Circolari', 'Circolari', 1, '');
