@@ -174,7 +174,7 @@ namespace PrilaLio.Model
             int hasChip)
         {
             
-            return this.load(delegate(SecureWS ws) { return ws.CMDDATUserCardGet(id,userid,stato, this.TipoCarta,catcode,dataemissionefrom,dataemissioneto,dataattivazionefrom,dataattivazioneto,datacessazionefrom,datacessazioneto,nome,cognome,datanascitafrom,datanascitato,luogonascita,provincianascita,codicefiscale,dataiscrizionealbomedicofrom,dataiscrizionealbomedicoto,numeroiscrizionemedico,dataiscrizionealboodontoiatrafrom,dataiscrizionealboodontoiatrato,numeroiscrizioneodontoiatra,barcode,photo,hasPhoto,hasChip); });
+            return this.load(delegate(SecureWS ws) { return ws.CMDDATUserCardGet(id,userid,stato, tipocarta,catcode,dataemissionefrom,dataemissioneto,dataattivazionefrom,dataattivazioneto,datacessazionefrom,datacessazioneto,nome,cognome,datanascitafrom,datanascitato,luogonascita,provincianascita,codicefiscale,dataiscrizionealbomedicofrom,dataiscrizionealbomedicoto,numeroiscrizionemedico,dataiscrizionealboodontoiatrafrom,dataiscrizionealboodontoiatrato,numeroiscrizioneodontoiatra,barcode,photo,hasPhoto,hasChip); });
         }
 
 
@@ -185,7 +185,7 @@ namespace PrilaLio.Model
 
         protected override PDTWS.CMDWSXResponse deleteEntity(SecureWS ws)
         {
-            return ws.ASODelete(this.Id);
+            throw new NotSupportedException();
         }
 
         #endregion Metodi di istanza

@@ -32,6 +32,8 @@ namespace PDTWS.Stub
         private static readonly Dictionary<string, string> Keys = new Dictionary<string, string>
         {
             { "TreeView", "Node_PK" },
+            { "Operator", "UserName" },
+            { "UserDevice", "Code" },
         };
 
         /// <summary>
@@ -46,6 +48,13 @@ namespace PDTWS.Stub
             { "MessageSpoolerGet:isworked", "Worked" },
             { "MessageSpoolerGetAll:isworked", "Worked" },
             { "TreeViewGrantDelete:Operator_User", "GrantOperator_User" },
+            { "NLUGet:id_utente", "Id" },
+            { "UserDeviceGet:deviceCode", "Code" },
+            { "UserDeviceGet:statusId", "Status" },
+            { "UserDeviceSet:deviceCode", "Code" },
+            { "UserStatusGet:id", "Code" },
+            { "CMDDATUserCardGet:DataCessioneFrom", "DataCessazioneFrom" },
+            { "CMDDATUserCardGet:DataCessioneTo", "DataCessazioneTo" },
             { "ASOGet:descrizione", "ASO_DESCRIZIONE" },
             { "ASOGet:url", "ASO_URL" },
             { "ASOGet:indirizzo", "ASO_Indirizzo" },
@@ -84,6 +93,16 @@ namespace PDTWS.Stub
                 { "TreeViewGrantSet", TreeViewGrantSet },
                 { "ANACGet", args => new Response(store.Query("SELECT * FROM MSDGare WHERE substr(DataPubblicazione, 1, 4) = @p0 ORDER BY Id", Find(args, "Anno").Text)) },
                 { "RiepilogoGet", RiepilogoGet },
+                { "UserStatusGet", args => new Response(store.Get("UserStatus", args.Where(a => a.Text != "_unused0").ToList())) },
+                { "OperatorSet", OperatorSet },
+                { "OperatorSet1", args => new Response(store.Set("Operator", args, "UserName")) },
+                { "FileUpload", FileUpload },
+                { "OTPPasswordGet", OTPPasswordGet },
+                { "UserRequestSet", UserRequestSet },
+                { "AddPECNotification", AddPECNotification },
+                { "IATablesGet", IATablesGet },
+                { "IATablesGetId", args => new Response(store.Query("SELECT Id FROM IA_Iscritto WHERE CodiceFiscaleAttuale = @p0", Find(args, "fiscalCode").Text)) },
+                { "IA_Anagrafica", args => new Response(store.Query("SELECT * FROM IAA_AnagraficaIscritto WHERE IdIscritto = @p0", Find(args, "id").Int)) },
             };
         }
 
@@ -111,9 +130,12 @@ namespace PDTWS.Stub
             throw new NotSupportedException("Operation not served: " + name);
         }
 
+        /// <summary>
+        /// The argument by name; one the client left out (a null string) reads as empty.
+        /// </summary>
         private static Arg Find(List<Arg> args, string name)
         {
-            return args.First(a => a.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+            return args.FirstOrDefault(a => a.Name.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? new Arg(new XElement(name));
         }
 
         /// <summary>
@@ -327,6 +349,110 @@ namespace PDTWS.Stub
             int type = Find(args, "Typecode").Int;
             return new Response(store.Query("SELECT * FROM v_MessageSpooler WHERE substr(InsertDate, 1, 4) = @p0"
                 + (type > 0 ? " AND TypeCode = @p1" : "") + " ORDER BY Id", Find(args, "Anno").Text, type.ToString()));
+        }
+
+        /// <summary>
+        /// Saves an operator with the mail settings; a mail address without "@" is refused with
+        /// errorcode 1 and nothing is saved. The answer carries errorcode ("0" when saved).
+        /// </summary>
+        private object OperatorSet(List<Arg> args)
+        {
+            bool badMail = new[] { "MailAddress", "PecMailAddress" }.Select(n => Find(args, n).Text ?? "")
+                .Any(mail => mail.Length > 0 && !mail.Contains("@"));
+            DataTable saved = badMail ? new DataTable("Table") : store.Set("Operator", args, "UserName");
+            saved.Columns.Add("errorcode", typeof(string));
+            if (badMail) saved.Rows.Add("1");
+            foreach (DataRow dr in saved.Rows) if (!badMail) dr["errorcode"] = "0";
+            return new Response(saved);
+        }
+
+        /// <summary>
+        /// Writes (NewFile) or appends the bytes to a file under the stub's folder; ErrorMessage
+        /// comes back empty on success, with the reason otherwise.
+        /// </summary>
+        private object FileUpload(List<Arg> args)
+        {
+            Arg message = Find(args, "ErrorMessage");
+            string root = Path.GetFullPath(uploadFolder);
+            string path = Path.GetFullPath(Path.Combine(root, (Find(args, "strFileName").Text ?? "").Replace('\\', '/').TrimStart('/')));
+            if (!path.StartsWith(root + Path.DirectorySeparatorChar) || Path.GetFileName(path).Length == 0)
+            {
+                message.Element.Value = "The file name is not within the service's folder";
+                return false;
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            byte[] data = Convert.FromBase64String(Find(args, "data").Text ?? "");
+            using (FileStream file = new FileStream(path, Find(args, "NewFile").Bool ? FileMode.Create : FileMode.Append))
+                file.Write(data, 0, data.Length);
+            message.Element.Value = "";
+            return true;
+        }
+
+        /// <summary>
+        /// Gives the device a new one-time password and mails it to the device's user.
+        /// </summary>
+        private object OTPPasswordGet(List<Arg> args)
+        {
+            string code = Find(args, "deviceCode").Text;
+            DataTable device = store.Query("SELECT d.Code, d.UserCode, d.Status, u.Mail FROM UserDevice d LEFT JOIN \"User\" u ON u.CodiceFiscale = d.UserCode WHERE d.Code = @p0", code);
+            if (device.Rows.Count == 0) return Response.Failure("Device not found: " + code);
+            string otp = new Random().Next(0, 1000000).ToString("000000");
+            store.Execute("UPDATE UserDevice SET OTPPassword = @p0 WHERE Code = @p1", otp, code);
+            if (device.Rows[0]["Mail"].ToString().Length > 0)
+                Spool(device.Rows[0]["Mail"].ToString(), "otpPassword.html", "Device", code, "OTP", otp);
+            device.Columns.Remove("Mail");
+            return new Response(device);
+        }
+
+        /// <summary>
+        /// A request to register: refused (Result false) without a fiscal code or for a fiscal
+        /// code that has a user already; otherwise recorded and confirmed by mail.
+        /// </summary>
+        private object UserRequestSet(List<Arg> args)
+        {
+            string fiscalCode = Find(args, "fiscalCode").Text ?? "", mail = Find(args, "emailAddress").Text ?? "";
+            if (fiscalCode.Length == 0) return Response.Failure("The fiscal code is missing", 1);
+            if (store.Query("SELECT 1 FROM \"User\" WHERE CodiceFiscale = @p0", fiscalCode).Rows.Count > 0)
+                return Response.Failure("A user with this fiscal code is registered already", 2);
+            DataTable request = store.Set("UserRequest", new List<Arg>
+            {
+                new Arg(new XElement("UserCode", Find(args, "userCode").Text)),
+                new Arg(new XElement("FiscalCode", fiscalCode)),
+                new Arg(new XElement("EmailAddress", mail)),
+            });
+            if (mail.Length > 0) Spool(mail, "richiestaRegistrazione.html", "CodiceFiscale", fiscalCode);
+            return new Response(request);
+        }
+
+        /// <summary>
+        /// Mails the requester of a PEC mailbox about the state of the request.
+        /// </summary>
+        private object AddPECNotification(List<Arg> args)
+        {
+            DataTable request = store.Query("SELECT * FROM v_CMDDATUserPECRequest WHERE Id = @p0", Find(args, "PECReqId").Int);
+            if (request.Rows.Count == 0) return Response.Failure("PEC request not found");
+            DataRow r = request.Rows[0];
+            Spool(r["Email"].ToString(), "notificaPEC.html", "Nome", r["Nome"].ToString(), "Cognome", r["Cognome"].ToString(),
+                "CasellaEmailPEC", r["CasellaEmailPEC"].ToString(), "Stato", r["RequestStatus"].ToString());
+            return new Response(request);
+        }
+
+        /// <summary>
+        /// The member registry: identification, then the tables IAA_AnagraficaIscritto and
+        /// IAI_IndirizzoIscritto, of one member (id) or of all (0).
+        /// </summary>
+        private object IATablesGet(List<Arg> args)
+        {
+            int id = Find(args, "id").Int;
+            Func<string, string, DataTable> rows = (table, key) =>
+            {
+                DataTable t = store.Query("SELECT * FROM " + table + (id > 0 ? " WHERE " + key + " = @p0" : "") + " ORDER BY 1", id);
+                t.TableName = table;
+                return t;
+            };
+            DataTable identification = rows("IA_Iscritto", "Id");
+            identification.TableName = "Table";
+            return new Response(identification, rows("IAA_AnagraficaIscritto", "IdIscritto"), rows("IAI_IndirizzoIscritto", "IdIscritto"));
         }
     }
 }

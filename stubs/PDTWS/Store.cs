@@ -52,10 +52,10 @@ namespace PDTWS.Stub
         public DataTable Query(string sql, params object[] values)
         {
             using (SqliteCommand cmd = Command(sql, values))
-            using (SqliteDataReader reader = cmd.ExecuteReader())
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter(cmd))
             {
                 DataTable table = new DataTable("Table");
-                table.Load(reader);
+                adapter.Fill(table);
                 return table;
             }
         }

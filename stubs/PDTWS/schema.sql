@@ -155,3 +155,90 @@ CREATE TABLE CMDFile (
     Id INT PRIMARY KEY, FilePath TEXT, FileType INT, Name TEXT, Description TEXT,
     ReferenceDate DATETIME, IsPublic INT, ItemId INT, Author TEXT, Subject TEXT);
 CREATE TABLE FileType (Id INT PRIMARY KEY, Caption TEXT, Description TEXT, IsAuthor INT, TabellaAssociata TEXT);
+
+-- Member registry (IATablesGet): identification, personal data and addresses
+CREATE TABLE IA_Iscritto (
+    Id INT PRIMARY KEY, CodiceFiscaleAttuale TEXT, CodiceFiscaleVariato TEXT, CodiceEnpam TEXT,
+    PosizioneIncongruente TEXT, DeletedOn DATETIME);
+CREATE TABLE IAA_AnagraficaIscritto (
+    IdIscritto INT, FlagOmocodia TEXT, Titolo TEXT, Cognome TEXT, Nome TEXT, Sesso TEXT,
+    DataNascita DATETIME, LuogoNascita TEXT, LocalitaNascitaEstera TEXT, ValidTo DATETIME);
+CREATE TABLE IAI_IndirizzoIscritto (
+    IdIscritto INT, Indirizzo TEXT, CAP TEXT, LocalitaEstera TEXT, LuogoResidenza TEXT,
+    Cittadinanza TEXT, Frazione TEXT, Aggiuntive TEXT, Edificio TEXT, DataDecorrenza DATETIME);
+
+-- Users; the view adds the town's name and the member registry id
+CREATE TABLE "User" (
+    Id INT PRIMARY KEY, CodiceFiscale TEXT, IscrizioneOrdineMediciNum TEXT,
+    IscrizioneOrdineOdontoiatriNum TEXT, TipoUtente INT, Password TEXT, Nome TEXT, Cognome TEXT,
+    Sesso TEXT, Indirizzo TEXT, Citta TEXT, CAP TEXT, Provincia TEXT, Telefono TEXT,
+    AlternativeTelephoneNumber TEXT, Fax TEXT, Cellulare TEXT, Mail TEXT, DataNascita DATETIME,
+    CittaNascita TEXT, ProvinciaNascita TEXT, PECEmailAddress TEXT, TipoProfessione INT,
+    TipoDisciplina INT, TipoPosizioneProfessionale INT, Specializzando BIT, EnteLavoro TEXT,
+    RepartoLavoro TEXT, CittaLavoro TEXT, OrdineAppartenenza TEXT, EmailEnabled BIT, UserGrant INT,
+    StatusId INT, DownloadBollettino INT);
+CREATE VIEW v_User AS
+    SELECT u.*, c.Descrizione AS Citta_Descrizione,
+        (SELECT i.Id FROM IA_Iscritto i WHERE i.CodiceFiscaleAttuale = u.CodiceFiscale) AS Id_IAM
+    FROM "User" u LEFT JOIN Comune c ON c.Id = u.Citta;
+CREATE TABLE UserType (Code TEXT PRIMARY KEY, Caption TEXT, Description TEXT);
+-- Code is the member name of ENUUserStatus, as the client sends it
+CREATE TABLE UserStatus (Id INT PRIMARY KEY, Code TEXT, Caption TEXT, Description TEXT);
+INSERT INTO UserStatus (Id, Code, Caption, Description) VALUES
+    (1, 'WaitingForAuthorization', 'In attesa', 'In attesa di autorizzazione'),
+    (2, 'PasswordEditRequest', 'Cambio password', 'Richiesta di cambio password'),
+    (3, 'Unauthorized', 'Non autorizzato', 'Non autorizzato'),
+    (4, 'Authorized', 'Autorizzato', 'Autorizzato'),
+    (5, 'WaitingUserMailConfirmation', 'Conferma mail', 'In attesa della conferma della mail');
+CREATE TABLE UserRequest (
+    Id INT PRIMARY KEY, UserCode INT, FiscalCode TEXT, EmailAddress TEXT,
+    InsertDate DATETIME DEFAULT (datetime('now', 'localtime')));
+CREATE TABLE GuestUser (
+    Id INT PRIMARY KEY, CodiceFiscale TEXT, TipoUtente INT, Password TEXT, Nome TEXT, Cognome TEXT,
+    Sesso TEXT, Mail TEXT, Telefono TEXT);
+CREATE VIEW v_GuestUser AS
+    SELECT g.*, (SELECT i.Id FROM IA_Iscritto i WHERE i.CodiceFiscaleAttuale = g.CodiceFiscale) AS Id_IAM
+    FROM GuestUser g;
+
+-- Operators; the library reads the user name as the key Code
+CREATE TABLE Operator (
+    UserName TEXT PRIMARY KEY, Password TEXT, Description TEXT, UserGrant INT, MailAddress TEXT,
+    MailPassword TEXT, PecMailAddress TEXT, PecMailPassword TEXT);
+CREATE VIEW v_Operator AS SELECT Operator.*, UserName AS Code FROM Operator;
+
+-- User cards, certificates, devices and PEC mailbox requests
+CREATE TABLE CMDDATUserCard (
+    Id INT PRIMARY KEY, UserId INT, Stato INT, TipoCarta INT, CATCode TEXT, DataEmissione DATETIME,
+    DataAttivazione DATETIME, DataCessazione DATETIME, Nome TEXT, Cognome TEXT, DataNascita DATETIME,
+    LuogoNascita TEXT, ProvinciaNascita TEXT, CodiceFiscale TEXT, DataIscrizioneAlboMedico DATETIME,
+    NumeroIscrizioneMedico TEXT, DataIscrizioneAlboOdontoiatra DATETIME,
+    NumeroIscrizioneOdontoiatra TEXT, BARCode TEXT, Photo TEXT, HasPhoto BIT, HasChip BIT);
+CREATE TABLE CMDDATUserCertificate (
+    Id INT PRIMARY KEY, UserId INT, FromYear INT, ToYear INT, FileName TEXT, IsFullCertificate BIT, Sent BIT);
+CREATE VIEW v_CMDDATUserCertificate AS SELECT CMDDATUserCertificate.*, UserId AS UserCode FROM CMDDATUserCertificate;
+CREATE TABLE UserDevice (
+    Code TEXT PRIMARY KEY, UserCode TEXT, Status INT, OTPPassword TEXT,
+    InsertDate DATETIME DEFAULT (datetime('now', 'localtime')));
+CREATE VIEW v_UserDevice AS
+    SELECT d.*, IFNULL(u.Cognome || ' ' || u.Nome, '') AS UserDescription
+    FROM UserDevice d LEFT JOIN "User" u ON u.CodiceFiscale = d.UserCode;
+CREATE TABLE UserOneSignalDevice (
+    Id INT PRIMARY KEY, UserId INT, CodiceFiscale TEXT, OneSignalDevice TEXT, DeviceType TEXT,
+    DeviceInfo TEXT, InsertDate DATETIME DEFAULT (datetime('now', 'localtime')));
+CREATE TABLE PECRequestStatus (Id INT PRIMARY KEY, Descrizione TEXT);
+INSERT INTO PECRequestStatus (Id, Descrizione) VALUES (1, 'Richiesta'), (2, 'In lavorazione'), (3, 'Attivata');
+CREATE TABLE CMDDATUserPECRequest (
+    Id INT PRIMARY KEY, UserId INT, Nome TEXT, Cognome TEXT, CodiceFiscale TEXT, RagioneSociale TEXT,
+    PartitaIVA TEXT, Indirizzo TEXT, Comune TEXT, Provincia TEXT, CAP TEXT, Email TEXT, Telefono TEXT,
+    CasellaEmailPEC TEXT, DominioCasellaPEC TEXT, PasswordCasellaPEC TEXT, RequestStatusId INT);
+CREATE VIEW v_CMDDATUserPECRequest AS
+    SELECT r.*, IFNULL(s.Descrizione, '') AS RequestStatus
+    FROM CMDDATUserPECRequest r LEFT JOIN PECRequestStatus s ON s.Id = r.RequestStatusId;
+
+-- Availability of users for substitute work, and newsletter users
+CREATE TABLE UserDisponibilita (
+    Id INT PRIMARY KEY, UserId INT, UserStatus TEXT, Telefono TEXT, Mail TEXT,
+    EsperienzePrecedenti INT, SoftwareInfo TEXT, SostituizioneMask INT, DistrettoMask INT,
+    DisponibileDal DATETIME, DisponibileAl DATETIME, Flessibilita INT);
+CREATE TABLE NLU (
+    Id INT PRIMARY KEY, Nome TEXT, Cognome TEXT, Indirizzo TEXT, Telefono TEXT, Email TEXT, Newsletter BIT);

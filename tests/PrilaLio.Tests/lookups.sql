@@ -16,3 +16,16 @@ INSERT INTO MSDRubrica (Id, Descrizione) VALUES (1, 'Rubrica uno'), (2, 'Rubrica
 INSERT INTO MSDGare (Id, Descrizione, DataPubblicazione, Cig, Importo) VALUES
     (1, 'Gara pulizie', '2030-03-01 00:00:00', 'CIG1', 1000), (2, 'Gara server', '2031-04-01 00:00:00', 'CIG2', 5000);
 INSERT INTO FileType (Id, Caption, Description, IsAuthor, TabellaAssociata) VALUES (1, 'Documenti', 'Documenti', 0, ''), (2, 'Circolari', 'Circolari', 1, '');
+INSERT INTO UserType (Code, Caption, Description) VALUES ('1', 'Iscritto', 'Iscritto all''albo'), ('2', 'Ospite', 'Utente ospite');
+INSERT INTO "User" (Id, CodiceFiscale, Password, Nome, Cognome, Mail, TipoUtente, EmailEnabled, UserGrant, StatusId, DownloadBollettino)
+    VALUES (900, 'BNCLRA92E50F205U', 'laura', 'Laura', 'Bianchi', 'laura@localhost', 1, 1, 0, 4, 0);
+INSERT INTO UserDevice (Code, UserCode, Status, InsertDate) VALUES ('DEV-1', 'BNCLRA92E50F205U', 1, '2030-01-01 10:00:00');
+INSERT INTO UserOneSignalDevice (Id, UserId, CodiceFiscale, OneSignalDevice, DeviceType, DeviceInfo, InsertDate)
+    VALUES (1, 900, 'BNCLRA92E50F205U', 'onesignal-1', 'android', 'Pixel', '2030-01-02 10:00:00');
+INSERT INTO IA_Iscritto (Id, CodiceFiscaleAttuale, CodiceFiscaleVariato, CodiceEnpam, PosizioneIncongruente, DeletedOn)
+    VALUES (501, 'RSSMRA85T10A562S', '', 'ENP501', '', NULL);
+INSERT INTO IAA_AnagraficaIscritto (IdIscritto, FlagOmocodia, Titolo, Cognome, Nome, Sesso, DataNascita, LuogoNascita, LocalitaNascitaEstera, ValidTo)
+    VALUES (501, 'N', 'Dott.', 'Rossi', 'Mario', 'M', '1985-12-10 00:00:00', 'A562', '', NULL);
+INSERT INTO IAI_IndirizzoIscritto (IdIscritto, Indirizzo, CAP, LocalitaEstera, LuogoResidenza, Cittadinanza, Frazione, Aggiuntive, Edificio, DataDecorrenza)
+    VALUES (501, 'Via Roma 1', '00100', '', 'Roma', 'Italiana', '', '', '', '2010-01-01 00:00:00'),
+           (501, 'Via Milano 2', '20100', '', 'Milano', 'Italiana', '', '', 'B', '2020-01-01 00:00:00');
