@@ -68,6 +68,15 @@ namespace PDTWS.Stub
             { "ASOGet:emailcontatto", "ASO_EmailContatto" },
         };
 
+        /// <summary>
+        /// Operations that answer a plain value, not a CMDWSXResponse: their failures are SOAP
+        /// faults.
+        /// </summary>
+        public static readonly HashSet<string> ValueOperations = new HashSet<string>
+        {
+            "GetConfig", "FileUpload", "SendMailAttestatoSessione", "SessionUserAccessMail"
+        };
+
         public Operations(Store store, string uploadFolder)
         {
             this.store = store;
@@ -101,6 +110,8 @@ namespace PDTWS.Stub
                 { "UserRequestSet", UserRequestSet },
                 { "AddPECNotification", AddPECNotification },
                 { "IATablesGet", IATablesGet },
+                { "ExecuteQuery", ExecuteQuery },
+                { "UTLGetEnum", UTLGetEnum },
                 { "IATablesGetId", args => new Response(store.Query("SELECT Id FROM IA_Iscritto WHERE CodiceFiscaleAttuale = @p0", Find(args, "fiscalCode").Text)) },
                 { "IA_Anagrafica", args => new Response(store.Query("SELECT * FROM IAA_AnagraficaIscritto WHERE IdIscritto = @p0", Find(args, "id").Int)) },
             };
@@ -453,6 +464,39 @@ namespace PDTWS.Stub
             DataTable identification = rows("IA_Iscritto", "Id");
             identification.TableName = "Table";
             return new Response(identification, rows("IAA_AnagraficaIscritto", "IdIscritto"), rows("IAI_IndirizzoIscritto", "IdIscritto"));
+        }
+
+        /// <summary>
+        /// Runs a saved query on the store, read-only, and answers its rows.
+        /// </summary>
+        private object ExecuteQuery(List<Arg> args)
+        {
+            store.Run("PRAGMA query_only = ON");
+            try
+            {
+                return new Response(store.Query(Find(args, "query").Text ?? ""));
+            }
+            finally
+            {
+                store.Run("PRAGMA query_only = OFF");
+            }
+        }
+
+        /// <summary>
+        /// One table for each enum table asked, named as asked.
+        /// </summary>
+        private object UTLGetEnum(List<Arg> args)
+        {
+            List<DataTable> tables = new List<DataTable>();
+            foreach (string name in Find(args, "tableNames").Element.Elements().Select(e => e.Value))
+            {
+                if (!name.StartsWith("ENU", StringComparison.OrdinalIgnoreCase) || store.Columns(name).Count == 0)
+                    return Response.Failure("Enum table not found: " + name);
+                DataTable t = store.Query("SELECT * FROM " + Store.Quote(name) + " ORDER BY 1");
+                t.TableName = name;
+                tables.Add(t);
+            }
+            return new Response(tables.ToArray());
         }
     }
 }

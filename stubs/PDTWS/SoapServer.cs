@@ -64,7 +64,8 @@ namespace PDTWS.Stub
             List<Arg> args = call.Elements().Select(e => new Arg(e)).ToList();
             object result;
             try { result = operations.Call(name, args); }
-            catch (Exception ex) { result = Response.Failure(ex.Message); }
+            catch (Exception ex) when (!Operations.ValueOperations.Contains(name)) { result = Response.Failure(ex.Message); }
+            catch (Exception ex) { Fault(context, ex.Message); return; }
 
             MemoryStream body = new MemoryStream();
             using (XmlWriter w = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
@@ -85,6 +86,20 @@ namespace PDTWS.Stub
             context.Response.ContentLength64 = body.Length;
             body.Position = 0;
             body.CopyTo(context.Response.OutputStream);
+            context.Response.Close();
+        }
+
+        /// <summary>
+        /// A SOAP fault: the client's call throws with the reason.
+        /// </summary>
+        private static void Fault(HttpListenerContext context, string reason)
+        {
+            XNamespace soap = SoapNs;
+            byte[] body = new UTF8Encoding(false).GetBytes(new XDocument(new XElement(soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", SoapNs), new XElement(soap + "Body",
+                new XElement(soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", reason))))).ToString());
+            context.Response.StatusCode = 500;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
         }
 

@@ -242,3 +242,12 @@ CREATE TABLE UserDisponibilita (
     DisponibileDal DATETIME, DisponibileAl DATETIME, Flessibilita INT);
 CREATE TABLE NLU (
     Id INT PRIMARY KEY, Nome TEXT, Cognome TEXT, Indirizzo TEXT, Telefono TEXT, Email TEXT, Newsletter BIT);
+
+-- Saved inquiry queries, kept as they were stored (ExecuteQuery runs them read-only)
+CREATE TABLE Query (Id INT PRIMARY KEY, Caption TEXT, Description TEXT, EncodedQuery TEXT);
+-- Enum tables (UTLGetEnum serves the tables whose name starts with ENU)
+CREATE TABLE ENUUserCardStatus (Id INT PRIMARY KEY, Descrizione TEXT);
+-- Menu items; their columns are the public fields of PageDbMenu
+CREATE TABLE MenuItems (
+    ID INT PRIMARY KEY, IdParentButton INT, IdChildButton INT, ButtonName TEXT, MenuName TEXT,
+    PagePath TEXT, Options TEXT, RequiresLogin BIT, PageTitle TEXT, PageSubTitle TEXT, PageType INT);

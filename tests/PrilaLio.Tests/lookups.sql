@@ -29,3 +29,12 @@ INSERT INTO IAA_AnagraficaIscritto (IdIscritto, FlagOmocodia, Titolo, Cognome, N
 INSERT INTO IAI_IndirizzoIscritto (IdIscritto, Indirizzo, CAP, LocalitaEstera, LuogoResidenza, Cittadinanza, Frazione, Aggiuntive, Edificio, DataDecorrenza)
     VALUES (501, 'Via Roma 1', '00100', '', 'Roma', 'Italiana', '', '', '', '2010-01-01 00:00:00'),
            (501, 'Via Milano 2', '20100', '', 'Milano', 'Italiana', '', '', 'B', '2020-01-01 00:00:00');
+INSERT INTO Query (Id, Caption, Description, EncodedQuery) VALUES
+    (1, 'Regioni', 'Regioni per codice', 'SELECT Codice, Descrizione FROM Regione ORDER BY Codice'),
+    (2, 'Errata', 'Tabella inesistente', 'SELECT * FROM Nessuna'),
+    (3, 'Scrittura', 'Cancella le regioni', 'DELETE FROM Regione');
+INSERT INTO ENUUserCardStatus (Id, Descrizione) VALUES (1, 'Attiva'), (2, 'Sospesa'), (3, 'Cessata');
+INSERT INTO MenuItems (ID, IdParentButton, IdChildButton, ButtonName, MenuName, PagePath, Options, RequiresLogin, PageTitle, PageSubTitle, PageType) VALUES
+    (1, NULL, NULL, 'Home', 'main', '/', NULL, 0, 'Home', NULL, 0),
+    (2, 1, NULL, 'Corsi', 'main', '/corsi', 'elenco;iscrizioni', 1, 'Corsi', 'Formazione', 1),
+    (3, 1, NULL, 'Messaggi', 'main', '/messaggi', NULL, 1, 'Messaggi', NULL, 1);
