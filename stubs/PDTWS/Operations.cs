@@ -373,7 +373,7 @@ namespace PDTWS.Stub
             DataTable saved = badMail ? new DataTable("Table") : store.Set("Operator", args, "UserName");
             saved.Columns.Add("errorcode", typeof(string));
             if (badMail) saved.Rows.Add("1");
-            foreach (DataRow dr in saved.Rows) if (!badMail) dr["errorcode"] = "0";
+            else saved.Rows[0]["errorcode"] = "0";
             return new Response(saved);
         }
 
