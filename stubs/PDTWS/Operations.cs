@@ -104,7 +104,7 @@ namespace PDTWS.Stub
                 { "RiepilogoGet", RiepilogoGet },
                 { "UserStatusGet", args => new Response(store.Get("UserStatus", args.Where(a => a.Text != "_unused0").ToList())) },
                 { "OperatorSet", OperatorSet },
-                { "OperatorSet1", args => new Response(store.Set("Operator", args, "UserName")) },
+                { "OperatorSet1", args => new Response(store.Set("Operator", args, Keys["Operator"])) },
                 { "FileUpload", FileUpload },
                 { "OTPPasswordGet", OTPPasswordGet },
                 { "UserRequestSet", UserRequestSet },
@@ -370,7 +370,7 @@ namespace PDTWS.Stub
         {
             bool badMail = new[] { "MailAddress", "PecMailAddress" }.Select(n => Find(args, n).Text ?? "")
                 .Any(mail => mail.Length > 0 && !mail.Contains("@"));
-            DataTable saved = badMail ? new DataTable("Table") : store.Set("Operator", args, "UserName");
+            DataTable saved = badMail ? new DataTable("Table") : store.Set("Operator", args, Keys["Operator"]);
             saved.Columns.Add("errorcode", typeof(string));
             if (badMail) saved.Rows.Add("1");
             else saved.Rows[0]["errorcode"] = "0";

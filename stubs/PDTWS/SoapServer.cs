@@ -25,7 +25,6 @@ namespace PDTWS.Stub
         private const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         private readonly HttpListener listener = new HttpListener();
         private readonly Operations operations;
-        private readonly Thread thread;
 
         public string Url { get; private set; }
 
@@ -35,8 +34,7 @@ namespace PDTWS.Stub
             listener.Prefixes.Add("http://localhost:" + port + "/");
             listener.Start();
             Url = "http://localhost:" + port + "/CMDCATWebService.asmx";
-            thread = new Thread(Serve) { IsBackground = true };
-            thread.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public void Dispose()

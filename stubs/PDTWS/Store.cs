@@ -101,11 +101,10 @@ namespace PDTWS.Stub
         /// <summary>
         /// Rows of the table whose columns match the filters (see Filter).
         /// </summary>
-        public DataTable Get(string table, IList<Arg> args, string where = null, params object[] values)
+        public DataTable Get(string table, IList<Arg> args)
         {
-            List<object> bound = values.ToList();
+            List<object> bound = new List<object>();
             List<string> conditions = Filter(table, args, bound);
-            if (where != null) conditions.Add(where);
             return Query("SELECT * FROM " + Quote(ReadSource(table))
                 + (conditions.Count > 0 ? " WHERE " + string.Join(" AND ", conditions) : "")
                 + " ORDER BY 1", bound.ToArray());

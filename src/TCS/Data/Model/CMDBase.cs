@@ -81,11 +81,7 @@ namespace TCS.Data.Model
             try
             {
                 CMDWSXResponse response = call();
-                if (!response.Result)
-                {
-                    LastError = response.ErrorDescription;
-                    return false;
-                }
+                if (!Succeeded(response)) return false;
                 DataRowCollection rows = response.DataSet.Tables[0].Rows;
                 Load(rows[0]);
                 if (rows.Count > 1) LastError = "More than one record found";
