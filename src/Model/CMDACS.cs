@@ -64,7 +64,7 @@ namespace PrilaLio.Model
             this.Id = 0;
 			IdCorso = 0; 
 			Descrizione = string.Empty; 
-			// DataInizio is not reset and keeps its previous value.
+			DataInizio = DateTime.MinValue; 
 			DataFine = DateTime.MinValue; 
 			NumeroPartecipanti = 0; 
 			Selezionabile = 0; 

@@ -334,7 +334,7 @@ namespace PrilaLio.Model
            try
            {
                CMDANC anc = new CMDANC();
-               anc.Load(IdCorso);
+               if (!anc.Load(IdCorso)) return ret;
 
 
                string StrHtml;

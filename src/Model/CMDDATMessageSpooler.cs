@@ -125,7 +125,7 @@ namespace PrilaLio.Model
         }
         public override CMDBase<int> Clone(int newKeyValue)
         {
-            return new CMDDATMessageSpooler(newKeyValue, Description, UserCode, UserTypeCode, TypeCode, AncId, Subject, Body, PictureName, DateTime.Now, ExpireDate, Worked, Author, Categoria, MSDId, OperatorCode, FatherId, CaricamentoDate, DataDa,DataA);
+            return new CMDDATMessageSpooler(newKeyValue, Description, UserCode, UserTypeCode, TypeCode, AncId, Subject, Body, PictureName, DateTime.Now, ExpireDate, ShowExpired, Author, Categoria, MSDId, OperatorCode, FatherId, CaricamentoDate, DataDa,DataA);
         }
         public string GetHTMLPreview()
         {

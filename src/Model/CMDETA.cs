@@ -37,7 +37,7 @@ namespace PrilaLio.Model
             bool ret = true;
             using (SecureWS ws = new SecureWS())
             {
-                foreach (DataRow dr in CMDCommon.ARPGet(0, idCorso).Rows)
+                foreach (DataRow dr in CMDCommon.ARPGet(0, idCorso).Select("IdCorso = " + idCorso))
                     ret &= ws.ARPDelete(Convert.ToInt32(dr["Id"])).Result;
             }
             return ret;

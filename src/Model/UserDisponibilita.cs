@@ -13,7 +13,6 @@ namespace PrilaLio.Model
     public class UserDisponibilita: PDTCMDBaseId
     {
         #region Properties
-        public int Id { get; set; }
         public int UserId { get; set; }
         public string UserStatus { get; set; }
         public string Telefono { get; set; }
@@ -35,8 +34,7 @@ namespace PrilaLio.Model
 
         }
         /// <summary>
-        /// Id is passed both to the base constructor and to the local Id property, so both hold the
-        /// same value after construction.
+        /// Id is the base class's key: the base constructor sets it, and so does this one.
         /// </summary>
         public UserDisponibilita(int id, int userid, string userStatus, string telefono, string mail, int esperienzePrecedenti, string softwareInfo, int sostituizioneMask, int distrettoMask, DateTime disponibileDal, DateTime disponibileAl, int flessibilita)
             : base(id)

@@ -164,7 +164,7 @@ CREATE TABLE IAA_AnagraficaIscritto (
     IdIscritto INT, FlagOmocodia TEXT, Titolo TEXT, Cognome TEXT, Nome TEXT, Sesso TEXT,
     DataNascita DATETIME, LuogoNascita TEXT, LocalitaNascitaEstera TEXT, ValidTo DATETIME);
 CREATE TABLE IAI_IndirizzoIscritto (
-    IdIscritto INT, Indirizzo TEXT, CAP TEXT, LocalitaEstera TEXT, LuogoResidenza TEXT,
+    IdIscritto INT, TipoIndirizzo TEXT, Indirizzo TEXT, CAP TEXT, LocalitaEstera TEXT, LuogoResidenza TEXT,
     Cittadinanza TEXT, Frazione TEXT, Aggiuntive TEXT, Edificio TEXT, DataDecorrenza DATETIME);
 
 -- Users; the view adds the town's name and the member registry id

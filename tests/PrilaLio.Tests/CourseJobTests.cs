@@ -79,6 +79,7 @@ namespace PrilaLio.Tests
             Assert.Single(CMDCommon.ACSGet(0, course.Id, "Mattina", DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, -1, -1, "", "", -1, -1, -1).Rows);
 
             Assert.True(morning.Delete(), morning.LastError);
+            Assert.Equal(DateTime.MinValue, morning.DataInizio);
             Assert.Single(CMDCommon.ACSGet(course.Id).Rows);
             // A session of a course that does not exist is refused.
             Assert.False(new CMDACS(0, 999999, "Orfana", DateTime.Today, DateTime.Today, 1, 1, "", "", 0, 0).Save());
@@ -151,8 +152,10 @@ namespace PrilaLio.Tests
             Assert.Equal("Odontoiatra", CMDCommon.ETAProfessioneGet(2, "").Rows[0]["Descrizione"]);
             Assert.Equal(2, CMDCommon.ProfessioneGet(0, "", -1).Rows.Count);
 
-            // All the rows of the course go, those of the other course stay.
+            // All the rows of the course go, those of the other course stay, also when the course
+            // is not saved yet.
             Assert.True(CMDETA.DeleteAllEtaOfAnc(course.Id));
+            Assert.True(CMDETA.DeleteAllEtaOfAnc(0));
             Assert.Empty(CMDCommon.ARPGet(0, course.Id).Rows);
             Assert.True(loaded.Load(kept.Id), loaded.LastError);
             Assert.True(kept.Delete(), kept.LastError);

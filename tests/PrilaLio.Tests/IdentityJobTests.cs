@@ -250,15 +250,19 @@ namespace PrilaLio.Tests
             Assert.True(summer.Save(), summer.LastError);
 
             UserDisponibilita loaded = new UserDisponibilita();
-            Assert.True(loaded.Load(((PrilaLio.Data.PDTCMDBaseId)morning).Id), loaded.LastError);
+            Assert.True(loaded.Load(morning.Id), loaded.LastError);
             Assert.Equal(900, loaded.UserId);
             Assert.Equal(new DateTime(2030, 6, 30), loaded.DisponibileAl);
+            Assert.True(summer.Save(), summer.LastError);
             Assert.Single(CMDCommon.UserDisponibilitaGet(0, 901, "", "", "", -1, "", 0, 0, DateTime.MinValue, DateTime.MinValue, -1).Rows);
 
-            int id = ((PrilaLio.Data.PDTCMDBaseId)summer).Id;
+            int id = summer.Id;
             Assert.True(new UserDisponibilita().Delete(id));
             Assert.False(loaded.Load(id));
             Assert.False(new UserDisponibilita().Delete(id));
+            id = morning.Id;
+            Assert.True(morning.Delete(), morning.LastError);
+            Assert.False(loaded.Load(id));
         }
 
         [Fact]
@@ -301,7 +305,12 @@ namespace PrilaLio.Tests
             Assert.Equal('M', member.Anagrafica.Sesso);
             Assert.Equal(new DateTime(1985, 12, 10), member.Anagrafica.DataNascita);
             Assert.Equal(new[] { "Roma", "Milano" }, member.Indirizzi.Select(i => i.LuogoResidenza));
-            Assert.Equal("501", member.Indirizzi[0].TipoIndirizzo);
+            Assert.Equal("D", member.Indirizzi[1].TipoIndirizzo);
+            Assert.True(member.Load(702), member.LastError);
+            Assert.Equal("ENP702", member.CodiceEnpam);
+            Assert.Equal("Neri", member.Anagrafica.Cognome);
+            Assert.Equal("Torino", member.Indirizzi.Single().LuogoResidenza);
+            Assert.False(new CMDIAMIdentificazioneIscritto().Load(999));
 
             DataSet tables = CMDCommon.IA_TablesGet(501);
             Assert.Equal(2, tables.Tables[CMDIAMIndirizzoIscritto.DbTableName].Rows.Count);

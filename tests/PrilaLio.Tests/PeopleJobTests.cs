@@ -213,6 +213,9 @@ namespace PrilaLio.Tests
             course.LinkEsternoCorso = "http://localhost/corso";
             Assert.True(course.Save());
             Assert.Contains("Corso interattivo: <a href=\"http://localhost/corso\">", anp.GetHTMLofScheda());
+
+            anp.IdCorso = 999999;
+            Assert.Equal(string.Empty, anp.GetHTMLofScheda());
         }
 
         [Fact]

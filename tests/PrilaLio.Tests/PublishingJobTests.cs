@@ -47,6 +47,7 @@ namespace PrilaLio.Tests
 
             CMDDATMessageSpooler copy = (CMDDATMessageSpooler)loaded.Clone(0);
             Assert.Equal("Convegno", copy.Subject);
+            Assert.Equal(-1, copy.ShowExpired);
             Assert.True((DateTime.Now - copy.InsertDate).TotalMinutes < 1);
             Assert.True(copy.Save(), copy.LastError);
             Assert.NotEqual(first.Id, copy.Id);

@@ -23,12 +23,14 @@ INSERT INTO UserDevice (Code, UserCode, Status, InsertDate) VALUES ('DEV-1', 'BN
 INSERT INTO UserOneSignalDevice (Id, UserId, CodiceFiscale, OneSignalDevice, DeviceType, DeviceInfo, InsertDate)
     VALUES (1, 900, 'BNCLRA92E50F205U', 'onesignal-1', 'android', 'Pixel', '2030-01-02 10:00:00');
 INSERT INTO IA_Iscritto (Id, CodiceFiscaleAttuale, CodiceFiscaleVariato, CodiceEnpam, PosizioneIncongruente, DeletedOn)
-    VALUES (501, 'RSSMRA85T10A562S', '', 'ENP501', '', NULL);
+    VALUES (501, 'RSSMRA85T10A562S', '', 'ENP501', '', NULL), (702, 'NREGNN80A01L219K', '', 'ENP702', '', NULL);
 INSERT INTO IAA_AnagraficaIscritto (IdIscritto, FlagOmocodia, Titolo, Cognome, Nome, Sesso, DataNascita, LuogoNascita, LocalitaNascitaEstera, ValidTo)
-    VALUES (501, 'N', 'Dott.', 'Rossi', 'Mario', 'M', '1985-12-10 00:00:00', 'A562', '', NULL);
-INSERT INTO IAI_IndirizzoIscritto (IdIscritto, Indirizzo, CAP, LocalitaEstera, LuogoResidenza, Cittadinanza, Frazione, Aggiuntive, Edificio, DataDecorrenza)
-    VALUES (501, 'Via Roma 1', '00100', '', 'Roma', 'Italiana', '', '', '', '2010-01-01 00:00:00'),
-           (501, 'Via Milano 2', '20100', '', 'Milano', 'Italiana', '', '', 'B', '2020-01-01 00:00:00');
+    VALUES (501, 'N', 'Dott.', 'Rossi', 'Mario', 'M', '1985-12-10 00:00:00', 'A562', '', NULL),
+           (702, 'N', 'Dott.ssa', 'Neri', 'Giovanna', 'F', '1980-01-01 00:00:00', 'L219', '', NULL);
+INSERT INTO IAI_IndirizzoIscritto (IdIscritto, TipoIndirizzo, Indirizzo, CAP, LocalitaEstera, LuogoResidenza, Cittadinanza, Frazione, Aggiuntive, Edificio, DataDecorrenza)
+    VALUES (501, 'R', 'Via Roma 1', '00100', '', 'Roma', 'Italiana', '', '', '', '2010-01-01 00:00:00'),
+           (501, 'D', 'Via Milano 2', '20100', '', 'Milano', 'Italiana', '', '', 'B', '2020-01-01 00:00:00'),
+           (702, 'R', 'Via Po 3', '10100', '', 'Torino', 'Italiana', '', '', '', '2015-01-01 00:00:00');
 INSERT INTO Query (Id, Caption, Description, EncodedQuery) VALUES
     (1, 'Regioni', 'Regioni per codice', 'SELECT Codice, Descrizione FROM Regione ORDER BY Codice'),
     (2, 'Errata', 'Tabella inesistente', 'SELECT * FROM Nessuna'),

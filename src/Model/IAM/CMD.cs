@@ -54,8 +54,7 @@ namespace PrilaLio.Model.IAM
 
         #region Overrides
         /// <summary>
-        /// Loads the member, their registry record and all addresses from one response. The id
-        /// argument is not sent; the service call does not use it.
+        /// Loads the member, their registry record and their addresses from one response.
         /// </summary>
         public bool Load(int id)
         {
@@ -66,7 +65,7 @@ namespace PrilaLio.Model.IAM
                 {
                     // Any failure, including missing tables or an empty first table, is reported
                     // through LastError with false, never by an exception.
-                    response = ws.IATablesGet(true, 0);
+                    response = ws.IATablesGet(true, id);
                 }
                 // Verifica della response
                 if (!response.Result)
@@ -315,9 +314,7 @@ namespace PrilaLio.Model.IAM
         }
         public override void Load(DataRow dr)
         {
-            // TipoIndirizzo is read from the "IdIscritto" column, not from a column of its own
-            // name.
-            TipoIndirizzo = DataSetConverterUtils.ToString(dr["IdIscritto"]);
+            TipoIndirizzo = DataSetConverterUtils.ToString(dr["TipoIndirizzo"]);
             Indirizzo = DataSetConverterUtils.ToString(dr["Indirizzo"]);
             CAP = DataSetConverterUtils.ToString(dr["CAP"]);
             LocalitaEstera = DataSetConverterUtils.ToString(dr["LocalitaEstera"]);
