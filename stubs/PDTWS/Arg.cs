@@ -14,6 +14,11 @@ namespace PDTWS.Stub
         public string Name { get; set; }
         public XElement Element { get; private set; }
 
+        /// <summary>
+        /// A flag where 0 is a real "false" that filters; only -1 is "no filter".
+        /// </summary>
+        public bool ZeroFilters { get; set; }
+
         public Arg(XElement element)
         {
             Name = element.Name.LocalName;
@@ -33,15 +38,15 @@ namespace PDTWS.Stub
         }
 
         /// <summary>
-        /// A value the callers send for "no filter": null or empty text, 0, -1, and the lowest
-        /// dates (DateTime.MinValue and the database's 1753-01-01).
+        /// A value the callers send for "no filter": null or empty text, 0 (unless ZeroFilters),
+        /// -1, and the lowest dates (DateTime.MinValue and the database's 1753-01-01).
         /// </summary>
         public bool IsNeutral
         {
             get
             {
                 string text = Text;
-                return string.IsNullOrEmpty(text) || text == "0" || text == "-1"
+                return string.IsNullOrEmpty(text) || (text == "0" && !ZeroFilters) || text == "-1"
                     || text.StartsWith("0001-01-01") || text.StartsWith("1753-01-01");
             }
         }

@@ -69,6 +69,16 @@ namespace PDTWS.Stub
         };
 
         /// <summary>
+        /// Flags ("Operation:parameter") where 0 filters for "false" and only -1 is "no filter".
+        /// </summary>
+        private static readonly HashSet<string> ZeroFilters = new HashSet<string>
+        {
+            "ANCGet:isecm", "ANCGet:iscertificatedownloadable", "ANCGet:isattestatodownloadable",
+            "ACSGet:isonair", "ACSGet:attestatoinviato",
+            "ANPGet:blnEsterno", "ANPGet:blnSpecializzando", "ANPGet:MailRicevuta", "ASOGet:faxvis",
+        };
+
+        /// <summary>
         /// Operations that answer a plain value, not a CMDWSXResponse: their failures are SOAP
         /// faults.
         /// </summary>
@@ -86,6 +96,8 @@ namespace PDTWS.Stub
                 { "GetConfig", GetConfig },
                 { "CourseGet", CourseGet },
                 { "MessageSpoolerGetAll", args => new Response(store.Get("MessageSpooler", args)) },
+                { "DisciplinaGet", args => CourseLookup("Disciplina", "IdDisciplina", args) },
+                { "ProfessioneGet", args => CourseLookup("Professione", "IdProfessione", args) },
                 { "ANRProfessioniGet", args => new Response(store.Get("Professione", args)) },
                 { "ANRControllaInsRel", args => new Response(store.Get("ARS", args)) },
                 { "SessionUserAccess", SessionUserAccess },
@@ -121,6 +133,7 @@ namespace PDTWS.Stub
         {
             foreach (Arg arg in args)
             {
+                arg.ZeroFilters = ZeroFilters.Contains(name + ":" + arg.Name);
                 string rename;
                 if (Renames.TryGetValue(name + ":" + arg.Name, out rename) || Renames.TryGetValue(arg.Name, out rename))
                     arg.Name = rename;
@@ -147,6 +160,23 @@ namespace PDTWS.Stub
         private static Arg Find(List<Arg> args, string name)
         {
             return args.FirstOrDefault(a => a.Name.Equals(name, StringComparison.OrdinalIgnoreCase)) ?? new Arg(new XElement(name));
+        }
+
+        /// <summary>
+        /// XGet on a lookup; with a course id, only the entries that the course's ARP rows name.
+        /// </summary>
+        private object CourseLookup(string table, string arpColumn, List<Arg> args)
+        {
+            DataTable rows = store.Get(table, args);
+            Arg course = Find(args, "IdCorso");
+            if (!course.IsNeutral)
+            {
+                List<string> named = store.Query("SELECT " + arpColumn + " FROM ARP WHERE IdCorso = @p0", course.Int)
+                    .Rows.Cast<DataRow>().Select(dr => dr[0].ToString()).ToList();
+                foreach (DataRow dr in rows.Select())
+                    if (!named.Contains(dr["Id"].ToString())) rows.Rows.Remove(dr);
+            }
+            return new Response(rows);
         }
 
         /// <summary>

@@ -10,7 +10,8 @@ namespace PDTWS.Stub
     {
         /// <summary>
         /// PDTWS.Stub.exe [port] [store file] [extra.sql ...]: serves until stopped. The store is
-        /// in memory unless a file is given; the extra SQL files run after the schema.
+        /// in memory unless a file is given; the extra SQL files run after the schema of a new
+        /// store.
         /// </summary>
         public static void Main(string[] args)
         {

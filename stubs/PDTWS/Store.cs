@@ -21,15 +21,17 @@ namespace PDTWS.Stub
             new Dictionary<string, Dictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>
-        /// Opens the store (":memory:" or a file), creates it from schema.sql when it is new, and
-        /// runs the extra SQL files.
+        /// Opens the store (":memory:" or a file) with foreign keys on; a new store is made from
+        /// schema.sql and then the extra SQL files.
         /// </summary>
         public Store(string file, IEnumerable<string> sqlFiles)
         {
             bool isNew = file == ":memory:" || !File.Exists(file);
             db = new SqliteConnection("Data Source=" + file);
             db.Open();
-            if (isNew) Run(File.ReadAllText(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Store).Assembly.CodeBase).LocalPath), "schema.sql")));
+            Run("PRAGMA foreign_keys = ON");
+            if (!isNew) return;
+            Run(File.ReadAllText(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Store).Assembly.CodeBase).LocalPath), "schema.sql")));
             foreach (string sql in sqlFiles) Run(File.ReadAllText(sql));
         }
 

@@ -1,7 +1,6 @@
 -- Stand-in for the CMDCATWebService (not the real service): the schema of its store.
 -- Declared types decide the .NET type read back: INT Int32, DATETIME DateTime, BIT Boolean,
 -- DECIMAL Decimal, TEXT String. Reads go through the view v_X where there is one.
-PRAGMA foreign_keys = ON;
 
 -- Settings of the service (GetConfig), under the keys as the library spells them
 CREATE TABLE Config (Key TEXT PRIMARY KEY, Value TEXT);

@@ -46,6 +46,8 @@ namespace PrilaLio.Tests
             Assert.Single(CMDCommon.ANCGet(0, "Suture", string.Empty, 0M, 0, 0, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue,
                 string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, -1, -1, string.Empty, -1,
                 string.Empty, string.Empty, null, null, null, string.Empty).Rows);
+            Assert.False(new CMDANC().Load(second.Id, "", "", 0M, 0, 0, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue,
+                "", "", "", "", "", "", -1, -1, "", -1, "", "", false, null, null, "", null));
 
             loaded.Titolo = "Cardiologia";
             Assert.True(loaded.Save(), loaded.LastError);
@@ -77,6 +79,8 @@ namespace PrilaLio.Tests
 
             Assert.Equal(new[] { "Mattina", "Pomeriggio" }, CMDCommon.ACSGet(course.Id).Rows.Cast<DataRow>().Select(r => (string)r["Descrizione"]));
             Assert.Single(CMDCommon.ACSGet(0, course.Id, "Mattina", DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, -1, -1, "", "", -1, -1, -1).Rows);
+            DataTable offAir = CMDCommon.ACSGet(0, course.Id, "", DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, -1, -1, "", "", -1, 0, -1);
+            Assert.Equal("Mattina", offAir.Rows.Cast<DataRow>().Single()["Descrizione"]);
 
             Assert.True(morning.Delete(), morning.LastError);
             Assert.Equal(DateTime.MinValue, morning.DataInizio);
@@ -151,6 +155,8 @@ namespace PrilaLio.Tests
             Assert.Equal("Odontoiatria", CMDCommon.DisciplinaGet(20, "", "", -1, 0).Rows[0]["Descrizione"]);
             Assert.Equal("Odontoiatra", CMDCommon.ETAProfessioneGet(2, "").Rows[0]["Descrizione"]);
             Assert.Equal(2, CMDCommon.ProfessioneGet(0, "", -1).Rows.Count);
+            Assert.Equal(new[] { 10, 11 }, CMDCommon.DisciplinaGet(0, "", "", course.Id, 0).Rows.Cast<DataRow>().Select(r => (int)r["Id"]));
+            Assert.Equal(2, CMDCommon.ProfessioneGet(0, "", other.Id).Rows.Cast<DataRow>().Single()["Id"]);
 
             // All the rows of the course go, those of the other course stay, also when the course
             // is not saved yet.

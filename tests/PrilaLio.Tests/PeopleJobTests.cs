@@ -156,6 +156,10 @@ namespace PrilaLio.Tests
             DataTable found = CMDCommon.ANPGet(0, course.Id, -1, "", "Neri", "", "", "", "", "", "", "", "", "", "", DateTime.MinValue, DateTime.MinValue,
                 "", "", -1, -1, -1, -1, -1, "", "", "", "", "", "", -1, "", new DateTime(2030, 1, 1), new DateTime(2030, 1, 31), -1);
             Assert.Equal(neri.Id, found.Rows.Cast<DataRow>().Single()["Id"]);
+            Func<int, int, int, DataTable> byFlags = (esterno, specializzando, mailRicevuta) => CMDCommon.ANPGet(0, course.Id, -1, "", "", "", "", "", "", "", "", "", "", "", "",
+                DateTime.MinValue, DateTime.MinValue, "", "", -1, -1, -1, esterno, specializzando, "", "", "", "", "", "", -1, "", DateTime.MinValue, DateTime.MinValue, mailRicevuta);
+            Assert.Equal(2, byFlags(0, 1, 0).Rows.Count);
+            Assert.Empty(byFlags(-1, 0, -1).Rows);
 
             string error = "";
             Assert.True(loaded.isCertificable(ref error), error);
@@ -232,6 +236,7 @@ namespace PrilaLio.Tests
             Assert.Equal("http://localhost/nord", loaded.ASO_URL);
             Assert.Equal(1, loaded.ASO_FAX_VISIBLE);
             Assert.Equal(south.Id, CMDCommon.ASOGet(0, "Segreteria Sud", "", "", "", "", -1, "", "", "", "", "").Rows[0]["ASO_ID"]);
+            Assert.Empty(CMDCommon.ASOGet(0, "Segreteria Nord", "", "", "", "", 0, "", "", "", "", "").Rows);
 
             int id = south.Id;
             Assert.True(south.Delete(), south.LastError);
