@@ -214,8 +214,19 @@ namespace PDTWS.Stub
             List<string> pairs = new List<string>();
             for (int i = 0; i < nameValues.Length; i += 2)
                 pairs.Add(Uri.EscapeDataString(nameValues[i]) + "=" + Uri.EscapeDataString(nameValues[i + 1] ?? ""));
-            store.Execute("INSERT INTO MailBox (Id, EmailAddress, TemplateFileName, Parameters, Sent) "
-                + "VALUES ((SELECT IFNULL(MAX(Id), 0) + 1 FROM MailBox), @p0, @p1, @p2, 0)", address, template, string.Join("&", pairs));
+            Insert("MailBox", "EmailAddress", address, "TemplateFileName", template, "Parameters", string.Join("&", pairs), "Sent", 0);
+        }
+
+        /// <summary>
+        /// Inserts a row of column/value pairs through the store's generic set (which picks the
+        /// next free Id); answers the saved row.
+        /// </summary>
+        private DataTable Insert(string table, params object[] columnValues)
+        {
+            List<Arg> values = new List<Arg>();
+            for (int i = 0; i < columnValues.Length; i += 2)
+                values.Add(new Arg(new XElement((string)columnValues[i], columnValues[i + 1])));
+            return store.Set(table, values);
         }
 
         private DataRow Participant(int idCorso, int idAnp)
@@ -233,10 +244,8 @@ namespace PDTWS.Stub
             DataTable anp = store.Query("SELECT Id FROM ANP WHERE IdCorso = @p0 AND CodiceFiscale = @p1",
                 Find(args, "idCorso").Int, Find(args, "codiceFiscale").Text);
             if (anp.Rows.Count == 0) return Response.Failure("No participant of the course has this fiscal code");
-            int id = Convert.ToInt32(store.Query("SELECT IFNULL(MAX(Id), 0) + 1 FROM APT").Rows[0][0]);
-            store.Execute("INSERT INTO APT (Id, IdSessioneCorso, IdPartecipante, In_Out, DataOra) VALUES (@p0, @p1, @p2, @p3, @p4)",
-                id, Find(args, "sessione").Int, anp.Rows[0][0], Find(args, "Mode").Text, DateTime.Now);
-            return new Response(store.Query("SELECT * FROM APT WHERE Id = @p0", id));
+            return new Response(Insert("APT", "IdSessioneCorso", Find(args, "sessione").Int, "IdPartecipante", anp.Rows[0][0],
+                "In_Out", Find(args, "Mode").Text, "DataOra", DateTime.Now));
         }
 
         /// <summary>
@@ -263,8 +272,7 @@ namespace PDTWS.Stub
             if (anp == null || string.IsNullOrEmpty(anp["Mail"].ToString())) return false;
             Spool(anp["Mail"].ToString(), "attestatoSessione.html", "Nome", anp["Nome"].ToString(), "Cognome", anp["Cognome"].ToString(),
                 "IdCorso", course.ToString(), "IdSessione", session.ToString());
-            store.Execute("INSERT INTO ANCSentCeritficates (Id, IdCorso, IdSessioneCorso, IdPartecipante, IsRelatore, DataInvio) "
-                + "VALUES ((SELECT IFNULL(MAX(Id), 0) + 1 FROM ANCSentCeritficates), @p0, @p1, @p2, 0, @p3)", course, session, anp["Id"], DateTime.Now);
+            Insert("ANCSentCeritficates", "IdCorso", course, "IdSessioneCorso", session, "IdPartecipante", anp["Id"], "IsRelatore", 0, "DataInvio", DateTime.Now);
             return true;
         }
 
@@ -455,12 +463,7 @@ namespace PDTWS.Stub
             if (fiscalCode.Length == 0) return Response.Failure("The fiscal code is missing", 1);
             if (store.Query("SELECT 1 FROM \"User\" WHERE CodiceFiscale = @p0", fiscalCode).Rows.Count > 0)
                 return Response.Failure("A user with this fiscal code is registered already", 2);
-            DataTable request = store.Set("UserRequest", new List<Arg>
-            {
-                new Arg(new XElement("UserCode", Find(args, "userCode").Text)),
-                new Arg(new XElement("FiscalCode", fiscalCode)),
-                new Arg(new XElement("EmailAddress", mail)),
-            });
+            DataTable request = Insert("UserRequest", "UserCode", Find(args, "userCode").Text, "FiscalCode", fiscalCode, "EmailAddress", mail);
             if (mail.Length > 0) Spool(mail, "richiestaRegistrazione.html", "CodiceFiscale", fiscalCode);
             return new Response(request);
         }
