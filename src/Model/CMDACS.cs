@@ -96,10 +96,10 @@ namespace PrilaLio.Model
         }
         public bool Load(Int32 id)
         {
-            // Both -1 values sit in the isonair and attestatoinviato slots; there, unlike
-            // selezionabile's 0, they are passed where 0 and 1 are real flag values.
+            // The -1 values sit in the selezionabile, isonair and attestatoinviato slots, where 0
+            // and 1 are real flag values.
             return Load(id, 0, String.Empty, DateTime.MinValue, DateTime.MinValue,
-                DateTime.MinValue, DateTime.MinValue, 0, 0, String.Empty, String.Empty, 0, -1, -1);
+                DateTime.MinValue, DateTime.MinValue, 0, -1, String.Empty, String.Empty, 0, -1, -1);
         }
 		public bool Load(Int32 id, int idcorso, String descrizione, 
 				DateTime datainiziofrom, DateTime datainzioto, 

@@ -36,14 +36,12 @@ namespace PrilaLio.Model
             IdDisciplina = 0;
         }
 
-        /// <summary>
-        /// Only IdCorso is read from the row. IdProfessione and IdDisciplina keep their previous
-        /// values after a load.
-        /// </summary>
         public override void Load(DataRow dr)
         {
             base.Load(dr);
             IdCorso = int.Parse(dr["IdCorso"].ToString());
+            IdProfessione = int.Parse(dr["IdProfessione"].ToString());
+            IdDisciplina = int.Parse(dr["IdDisciplina"].ToString());
 
         }
 

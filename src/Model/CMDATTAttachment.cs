@@ -98,6 +98,7 @@ namespace PrilaLio.Model
                 CMDACM cmdmaterialeDidattico = new CMDACM();
                 CMDFile cmdfile = new CMDFile();
                 CMDARS cmdCurriculum = new CMDARS();
+                CMDANR relatore = new CMDANR();
                 CMDACS cmdSessione = new CMDACS();
                 CMDFirstMessage firstMessage = new CMDFirstMessage();
                 CMDDATUserCard userCard = new CMDDATUserCard();
@@ -116,7 +117,7 @@ namespace PrilaLio.Model
                             else
                                 if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.CurriculumCorso) cmdCurriculum.Load(Convert.ToInt32(this.ReferenceCode));
                                 else
-                                    if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.CurriculumRelatore) cmdCurriculum.Load(Convert.ToInt32(this.ReferenceCode));
+                                    if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.CurriculumRelatore) relatore.Load(Convert.ToInt32(this.ReferenceCode));
                                     else
                                         if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.File) cmdfile.Load(Convert.ToInt32(this.ReferenceCode));
                                         else
@@ -182,8 +183,8 @@ namespace PrilaLio.Model
                         userCard.Save();
                         break;
                     case CMDDATTipoAllegati.FileCurriculumRelatore:
-                        cmdCurriculum.FileCurriculum = "";
-                        cmdCurriculum.Save();
+                        relatore.FileCurriculum = "";
+                        relatore.Save();
                         break;
                     case CMDDATTipoAllegati.FotoCorso:
                         cmdanc.Photo = "";
@@ -252,9 +253,6 @@ namespace PrilaLio.Model
                 {
                     sessione.Load(Convert.ToInt32(this.ReferenceCode));
                     ddd = "Corsi\\" + sessione.IdCorso + "\\Sessione_" + sessione.Id + "\\Materiale";
-                    // This creates a folder relative to the process's current directory, not on
-                    // the server.
-                    if (!Directory.Exists(ddd)) Directory.CreateDirectory(ddd);
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.File)
                 {
@@ -293,11 +291,6 @@ namespace PrilaLio.Model
                     firstMessage.Load(Convert.ToInt32(this.ReferenceCode));
                     ddd = @"PrimaPagina";
                 }
-
-                // This overwrites every folder chosen above, so the attachment is always uploaded
-                // with an empty folder argument; only the Load calls and Directory.CreateDirectory
-                // in those branches still have an effect.
-                ddd = "";
 
                 // Upload dell'allegato
                 res = wsImport.AttachmentSet(parafilename, ddd, this.Attachment);

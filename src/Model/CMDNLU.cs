@@ -66,9 +66,8 @@ namespace PrilaLio.Model
             Indirizzo = dr["Indirizzo"].ToString();
             Telefono = dr["Telefono"].ToString();
             Email = dr["Email"].ToString();
-            // The column is read as a boolean and stored as 1 or 0; DBNull converts to false,
-            // giving 0.
-            Newsletter = Convert.ToBoolean(dr["Newsletter"]) ? 1 : 0;
+            // The column is read as a boolean and stored as 1 or 0; DBNull gives 0.
+            Newsletter = dr["Newsletter"] != DBNull.Value && Convert.ToBoolean(dr["Newsletter"]) ? 1 : 0;
         }
         /// <summary>
         /// Empty strings and -1 for newsletter are the "no filter" values, so only the user id

@@ -74,7 +74,7 @@ namespace PDTWS.Stub
         private static readonly HashSet<string> ZeroFilters = new HashSet<string>
         {
             "ANCGet:isecm", "ANCGet:iscertificatedownloadable", "ANCGet:isattestatodownloadable",
-            "ACSGet:isonair", "ACSGet:attestatoinviato",
+            "ACSGet:selezionabile", "ACSGet:isonair", "ACSGet:attestatoinviato",
             "ANPGet:blnEsterno", "ANPGet:blnSpecializzando", "ANPGet:MailRicevuta", "ASOGet:faxvis",
         };
 
@@ -356,20 +356,22 @@ namespace PDTWS.Stub
         }
 
         /// <summary>
-        /// Stores the uploaded file (bytes, or text) under its name in the stub's folder.
+        /// Stores the uploaded file (bytes, or text) under its name in its sub-folder of the stub's
+        /// folder.
         /// </summary>
         private object AttachmentSet(List<Arg> args)
         {
             string name = Path.GetFileName(Find(args, "attachmentFileName").Text ?? "");
             if (name.Length == 0) return Response.Failure("No file name");
             Arg attachment = Find(args, "attachment");
-            string folder = Path.Combine(uploadFolder, Find(args, "subFolder").Text ?? "");
-            Directory.CreateDirectory(folder);
+            string path = UploadPath(Find(args, "subFolder").Text + "/" + name);
+            if (path == null) return Response.Failure("The folder is not within the service's folder");
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             XAttribute type = attachment.Element.Attributes().FirstOrDefault(a => a.Name.LocalName == "type");
             if (type != null && type.Value.EndsWith("base64Binary"))
-                File.WriteAllBytes(Path.Combine(folder, name), Convert.FromBase64String(attachment.Text));
+                File.WriteAllBytes(path, Convert.FromBase64String(attachment.Text));
             else
-                File.WriteAllText(Path.Combine(folder, name), attachment.Text ?? "");
+                File.WriteAllText(path, attachment.Text ?? "");
             DataTable saved = new DataTable("Table");
             saved.Columns.Add("FileName", typeof(string));
             saved.Rows.Add(name);
@@ -416,15 +418,25 @@ namespace PDTWS.Stub
         }
 
         /// <summary>
+        /// The full path of a file named relative to the stub's folder ("\" or "/" between
+        /// folders); null when it is not a file within that folder.
+        /// </summary>
+        private string UploadPath(string relative)
+        {
+            string root = Path.GetFullPath(uploadFolder);
+            string path = Path.GetFullPath(Path.Combine(root, (relative ?? "").Replace('\\', '/').TrimStart('/')));
+            return path.StartsWith(root + Path.DirectorySeparatorChar) && Path.GetFileName(path).Length > 0 ? path : null;
+        }
+
+        /// <summary>
         /// Writes (NewFile) or appends the bytes to a file under the stub's folder; ErrorMessage
         /// comes back empty on success, with the reason otherwise.
         /// </summary>
         private object FileUpload(List<Arg> args)
         {
             Arg message = Find(args, "ErrorMessage");
-            string root = Path.GetFullPath(uploadFolder);
-            string path = Path.GetFullPath(Path.Combine(root, (Find(args, "strFileName").Text ?? "").Replace('\\', '/').TrimStart('/')));
-            if (!path.StartsWith(root + Path.DirectorySeparatorChar) || Path.GetFileName(path).Length == 0)
+            string path = UploadPath(Find(args, "strFileName").Text);
+            if (path == null)
             {
                 message.Element.Value = "The file name is not within the service's folder";
                 return false;

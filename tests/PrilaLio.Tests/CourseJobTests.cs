@@ -76,6 +76,8 @@ namespace PrilaLio.Tests
             Assert.Equal(new DateTime(2031, 6, 1, 18, 0, 0), loaded.DataFine);
             Assert.Equal(0, loaded.Selezionabile);
             Assert.Equal(1, loaded.IsOnAir);
+            Assert.True(loaded.Load(morning.Id), loaded.LastError);
+            Assert.Equal(1, loaded.Selezionabile);
 
             Assert.Equal(new[] { "Mattina", "Pomeriggio" }, CMDCommon.ACSGet(course.Id).Rows.Cast<DataRow>().Select(r => (string)r["Descrizione"]));
             Assert.Single(CMDCommon.ACSGet(0, course.Id, "Mattina", DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, -1, -1, "", "", -1, -1, -1).Rows);
@@ -145,6 +147,8 @@ namespace PrilaLio.Tests
             CMDARP loaded = new CMDARP();
             Assert.True(loaded.Load(cardio.Id), loaded.LastError);
             Assert.Equal(course.Id, loaded.IdCorso);
+            Assert.Equal(1, loaded.IdProfessione);
+            Assert.Equal(10, loaded.IdDisciplina);
             Assert.Equal(2, CMDCommon.ARPGet(0, course.Id).Rows.Count);
 
             CMDETA discipline = new CMDETA();

@@ -276,6 +276,9 @@ namespace PrilaLio.Tests
             CMDNLU loaded = new CMDNLU();
             Assert.True(loaded.Load(reader.Id), loaded.LastError);
             Assert.Equal(1, loaded.Newsletter);
+            fixture.Store.Execute("UPDATE NLU SET Newsletter = NULL WHERE Id = @p0", reader.Id);
+            Assert.True(loaded.Load(reader.Id), loaded.LastError);
+            Assert.Equal(0, loaded.Newsletter);
             Assert.Equal("bruno@localhost", CMDCommon.NLUGet(former.Id, "", "", "", "", "", -1).Rows[0]["Email"]);
             int id = former.Id;
             Assert.True(former.Delete(), former.LastError);

@@ -254,12 +254,23 @@ namespace PrilaLio.Tests
             }
             Assert.True(course.Load(course.Id));
             Assert.Equal("FileCorsoBrochure.pdf", course.FileBrochure);
+            Assert.True(File.Exists(Path.Combine(fixture.Uploads, "Corsi", course.Id.ToString(), "FileCorsoBrochure.pdf")));
 
             Assert.True(new CMDATTAttachment(CMDDATTipoAllegati.FileCorsoBrochure, "", "", CMDDATReferenceAllegato.Corso, course.Id.ToString()).Disassocia());
             Assert.True(course.Load(course.Id));
             Assert.Equal("", course.FileBrochure);
             Assert.Equal("FileCorsoProgramma.pdf", course.FileProgramma);
             Assert.False(new CMDATTAttachment(CMDDATTipoAllegati.FileCorsoBrochure, "", "", CMDDATReferenceAllegato.Corso, "not a number").Disassocia());
+
+            CMDANR speaker = new CMDANR(0, "Carla", "Neri", "", "", "", "", 0, DateTime.MinValue, "");
+            Assert.True(speaker.Save(), speaker.LastError);
+            CMDATTAttachment cv = new CMDATTAttachment(CMDDATTipoAllegati.FileCurriculumRelatore, "cv.pdf", "", CMDDATReferenceAllegato.CurriculumRelatore, speaker.Id.ToString());
+            cv.Attachment = new byte[] { 4 };
+            Assert.True(cv.Save(), cv.GetLastError);
+            Assert.True(File.Exists(Path.Combine(fixture.Uploads, "Relatori", "cv.pdf")));
+            Assert.True(cv.Disassocia());
+            Assert.True(speaker.Load(speaker.Id), speaker.LastError);
+            Assert.Equal("", speaker.FileCurriculum);
         }
     }
 }
