@@ -308,8 +308,8 @@ namespace PrilaLio.Model
             TipoStatoIscrizione = int.Parse(dr["TipoStatoIscrizione"].ToString());
             InfoPagamento = dr["InfoPagamento"].ToString();
             
-			// Unlike DataNascita, this field is not reset before the try. A failed cast keeps
-			// whatever value DataInserimento already held.
+			// Reset first, as DataNascita is, so a null or non-date value leaves MinValue.
+			DataInserimento = DateTime.MinValue;
 			try
 			{
 				DataInserimento = (DateTime)dr["DataInserimento"];

@@ -417,6 +417,7 @@ namespace PrilaLio.Model
                     return false;
                 }
 
+                BRATAFENRegistryKey.Close();
                 // A value stored with another registry type fails this cast, and the catch turns
                 // that into false, so the getter uses its default.
                 keyValue = (int)registryGetValueResult;
@@ -447,6 +448,7 @@ namespace PrilaLio.Model
                     return false;
                 }
 
+                BRATAFENRegistryKey.Close();
                 // A value that is not a string type fails the cast and gives false, so the default
                 // is used.
                 keyValue = (string)registryGetValueResult;
@@ -505,7 +507,7 @@ namespace PrilaLio.Model
         
         private string URIFormat(string uri)
         {
-            if (uri.StartsWith("ftp://")) return uri;
+            if (uri.StartsWith("ftp://", StringComparison.OrdinalIgnoreCase)) return uri;
             return "ftp://" + uri;
         }
 

@@ -1646,8 +1646,8 @@ namespace PrilaLio.Model
                 // inside a tag.
                 Regex htmlRegex = new Regex("<|>");
                 // Opening tags are tags whose second character is not "/". A self-closed tag such
-                // as "<br/>" also matches here.
-                Regex noCloseRegex = new Regex("<[^/][^>]*>");
+                // as "<br/>" and a void tag such as "<br>" have no closing tag, so they do not match.
+                Regex noCloseRegex = new Regex(@"<(?!(?:area|base|br|col|embed|hr|img|input|link|meta|param|source|track|wbr)\b)[^/][^>]*(?<!/)>", RegexOptions.IgnoreCase);
                 Regex closeRegex = new Regex("</[^>]*>");
                 // Takes the tag name up to the first space, so "<a href='x'>" yields "<a" and
                 // "<b>" yields "<b>".

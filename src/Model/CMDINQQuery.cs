@@ -91,6 +91,7 @@ namespace PrilaLio.Model
         /// <returns></returns>
         public DataTable Execute()
         {
+            LastError = string.Empty;
             try
             {
                 CMDWSXResponse response;
@@ -102,12 +103,16 @@ namespace PrilaLio.Model
                     response = ws.ExecuteQuery(this.Query, string.Empty,true);
                 }
                 if (!response.Result)
+                {
+                    LastError = response.ErrorDescription;
                     return null;
+                }
 
                 return response.DataSet.Tables[0];
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LastError = ex.Message;
                 return null;
             }
         }
