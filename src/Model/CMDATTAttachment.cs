@@ -216,7 +216,7 @@ namespace PrilaLio.Model
                 // Allows 600 seconds for the upload call.
                 wsImport.Timeout = 600 * 1000;
                 CMDWSXResponse res = null;
-                string ddd = "";
+                string subFolder = "";
                 CMDANC cmdanc = new CMDANC();
                 CMDDATMessageSpooler cmdMessagespooler = new CMDDATMessageSpooler();
                 CMDACM cmdmaterialeDidattico = new CMDACM();
@@ -232,68 +232,68 @@ namespace PrilaLio.Model
                 if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.Messaggio)
                 {
                     cmdMessagespooler.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "";
+                    subFolder = "";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.Corso)
                 {
                     cmdanc.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "Corsi\\" + this.ReferenceCode;
+                    subFolder = "Corsi\\" + this.ReferenceCode;
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.FotoCorso)
                 {
                     cmdanc.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "Corsi\\" + this.ReferenceCode;
+                    subFolder = "Corsi\\" + this.ReferenceCode;
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.MaterialeDidattico)
                 {
                     cmdmaterialeDidattico.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "Corsi\\" + cmdmaterialeDidattico.IdCorso + "\\Materiale";
+                    subFolder = "Corsi\\" + cmdmaterialeDidattico.IdCorso + "\\Materiale";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.MaterialeDidatticoSessione)
                 {
                     sessione.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "Corsi\\" + sessione.IdCorso + "\\Sessione_" + sessione.Id + "\\Materiale";
+                    subFolder = "Corsi\\" + sessione.IdCorso + "\\Sessione_" + sessione.Id + "\\Materiale";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.File)
                 {
                     cmdfile.Load(Convert.ToInt32(this.ReferenceCode));
                     // Takes the first row of the first table, so an unknown file type throws
                     // IndexOutOfRangeException and Save returns false with that message.
-                    ddd = wsImport.FileTypeGet(cmdfile.FileType.ToString(), string.Empty, string.Empty, 0, string.Empty).DataSet.Tables[0].Rows[0]["Caption"].ToString();
+                    subFolder = wsImport.FileTypeGet(cmdfile.FileType.ToString(), string.Empty, string.Empty, 0, string.Empty).DataSet.Tables[0].Rows[0]["Caption"].ToString();
                     // Any non-null IdCorso, even an empty string, replaces the caption-based
                     // folder with the course photo gallery.
-                    if (this.IdCorso!=null) ddd = @"Corsi\" + this.IdCorso + @"\PhotoGallery";
+                    if (this.IdCorso!=null) subFolder = @"Corsi\" + this.IdCorso + @"\PhotoGallery";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.UserCard)
                 {
                     userCard.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "Foto SmartCard";
+                    subFolder = "Foto SmartCard";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.FullUserCard)
                 {
                     // Only the full badge photo branch loads no record, and no TypeCode case saves
                     // one for it, so only the upload happens.
                     parafilename = FileName;
-                    ddd = @"Foto SmartCard\FullSmartcard";
+                    subFolder = @"Foto SmartCard\FullSmartcard";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.CurriculumCorso)
                 {
                     curriculum.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = "Corsi\\" + curriculum.IdCorso + @"\CVRelatori";
+                    subFolder = "Corsi\\" + curriculum.IdCorso + @"\CVRelatori";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.CurriculumRelatore)
                 {
                     relatore.Load(Convert.ToInt32(ReferenceCode));
-                    ddd = "Relatori";
+                    subFolder = "Relatori";
                 }
                 else if (this.m_ReferenceTypeCode == CMDDATReferenceAllegato.MessaggioPrimaPagina)
                 {
                     firstMessage.Load(Convert.ToInt32(this.ReferenceCode));
-                    ddd = @"PrimaPagina";
+                    subFolder = @"PrimaPagina";
                 }
 
                 // Upload dell'allegato
-                res = wsImport.AttachmentSet(parafilename, ddd, this.Attachment);
+                res = wsImport.AttachmentSet(parafilename, subFolder, this.Attachment);
                 // The record is updated only after a successful upload; on failure the web service
                 // error text is kept for GetLastError and nothing is saved.
                 if (res.Result == false)

@@ -22,8 +22,7 @@ namespace PrilaLio.Model
                     // Convert.ToBoolean accepts "True" or "False" in any letter case. A null
                     // setting converts to false, and any other text throws, which the catch below
                     // turns into false.
-                    bool b = Convert.ToBoolean(ws.GetConfig("TestEnvironmet"));
-                    return b;
+                    return Convert.ToBoolean(ws.GetConfig("TestEnvironmet"));
                 }
             }
             catch
@@ -41,8 +40,7 @@ namespace PrilaLio.Model
             {
                 using (SecureWS ws = new SecureWS())
                 {
-                    string retValue = ws.GetConfig("Environmet");
-                    return retValue;
+                    return ws.GetConfig("Environmet");
                 }
             }
             catch
@@ -63,8 +61,7 @@ namespace PrilaLio.Model
             {
                 using (SecureWS ws = new SecureWS())
                 {
-                    string retValue = ws.GetConfig(keyname);
-                    return retValue;
+                    return ws.GetConfig(keyname);
                 }
             }
             catch
@@ -296,7 +293,7 @@ namespace PrilaLio.Model
                 case "T_MSDGare":
                     ws.MSDGareDelete(mess.MSDId);
                     break;
-                case ("T_Patrimonio"):
+                case "T_Patrimonio":
                     ws.PatrimonioDelete(mess.MSDId);
                     break;
             }
@@ -665,10 +662,9 @@ namespace PrilaLio.Model
                     }
                 }
                 // Registrazione Accesso
-                PrilaLio.PDTWS.CMDWSXResponse retAccesso;
                 // Both "I" and "A" are stored as "I", so later checks only ever look for "I".
                 if (modo == "I" || modo == "A")
-                    retAccesso = ws.APTSet(idSessione, idAnp, "I");
+                    ws.APTSet(idSessione, idAnp, "I");
             }
         }
 
@@ -739,8 +735,7 @@ namespace PrilaLio.Model
             try
             {
                 SecureWS ws = new SecureWS();
-                bool retValue = ws.SendMailAttestatoSessione(CourseId, SessionId, anpid);
-                return retValue;
+                return ws.SendMailAttestatoSessione(CourseId, SessionId, anpid);
             }
             catch (Exception)
             {
@@ -1605,8 +1600,7 @@ namespace PrilaLio.Model
         /// </summary>
         public static string GetPath_SmartCard(SecureWS ws)
         {
-            string retValue = ws.GetConfig("AttachmentSpoolRoot") + "\\Foto SmartCard\\";
-            return retValue;
+            return ws.GetConfig("AttachmentSpoolRoot") + "\\Foto SmartCard\\";
         }
 
         public static DataTable GetEnum(string TableName)
@@ -1662,22 +1656,23 @@ namespace PrilaLio.Model
 
                 // Holds the visible text collected so far. Its length counts only visible
                 // characters, never tag characters.
-                string tmp = "";
+                string visibleText = "";
                 foreach (string part in parts)
                 {
                     // Stops at the first run that reaches or crosses the limit. Because the
                     // visible text is longer than the limit, this always happens before the loop
                     // ends.
-                    if (tmp.Length < length && (tmp.Length + part.Length >= length))
+                    if (visibleText.Length < length && (visibleText.Length + part.Length >= length))
                     {
                         // Converts the visible offset back into a position in the full string. In
                         // the example, the run "Hello world" is found at index 3, and 5 - 0 = 5
-                        // characters are kept, so lastPos is 8. The search starts at tmp.Length,
-                        // which is never past the run, because tags only add characters before it.
-                        lastPos = stringValue.IndexOf(part, tmp.Length) + part.Substring(0, length - tmp.Length).Length;
+                        // characters are kept, so lastPos is 8. The search starts at
+                        // visibleText.Length, which is never past the run, because tags only add
+                        // characters before it.
+                        lastPos = stringValue.IndexOf(part, visibleText.Length) + part.Substring(0, length - visibleText.Length).Length;
                         break;
                     }
-                    tmp += part;
+                    visibleText += part;
                 }
 
                 Match lastFoundMatch = htmlRegex.Match(stringValue, lastPos);
