@@ -7,7 +7,8 @@ using Xunit;
 namespace PrilaLio.Tests
 {
     /// <summary>
-    /// Jobs J01-J07 and J45 through the library against the replacement service.
+    /// The course jobs and the error report of a refused save, through the library against the
+    /// replacement service.
     /// </summary>
     [Collection("stub")]
     public class CourseJobTests
@@ -27,7 +28,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J01_courses_are_saved_loaded_found_and_deleted()
+        public void Courses_are_saved_loaded_found_and_deleted()
         {
             CMDANC first = NewCourse("Cardiologia d'urgenza", new DateTime(2031, 3, 2, 9, 0, 0));
             CMDANC second = NewCourse("Suture", new DateTime(2032, 5, 4, 9, 0, 0), 7);
@@ -62,7 +63,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J02_course_sessions_are_saved_listed_by_course_and_deleted()
+        public void Course_sessions_are_saved_listed_by_course_and_deleted()
         {
             CMDANC course = NewCourse("Sessioni", new DateTime(2031, 6, 1, 9, 0, 0));
             CMDACS morning = new CMDACS(0, course.Id, "Mattina", new DateTime(2031, 6, 1, 9, 0, 0), new DateTime(2031, 6, 1, 13, 0, 0), 30, 1, "Aula A", "Via Roma 1", 5, 0);
@@ -92,7 +93,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J03_course_materials_are_saved_found_by_course_and_date_and_deleted()
+        public void Course_materials_are_saved_found_by_course_and_date_and_deleted()
         {
             CMDANC course = NewCourse("Materiali", new DateTime(2031, 7, 1));
             CMDACM slides = new CMDACM(0, course.Id, "Slide", "slide.pdf", "", "Rossi", new DateTime(2031, 7, 1));
@@ -114,7 +115,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J04_course_ACP_records_are_saved_found_and_deleted()
+        public void Course_ACP_records_are_saved_found_and_deleted()
         {
             CMDANC course = NewCourse("ACP", new DateTime(2031, 9, 1));
             CMDACP first = new CMDACP(0, course.Id, "Obiettivo", "Aggiornamento");
@@ -133,7 +134,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J05_course_professions_and_disciplines_are_saved_read_and_deleted_per_course()
+        public void Course_professions_and_disciplines_are_saved_read_and_deleted_per_course()
         {
             CMDANC course = NewCourse("Professioni", new DateTime(2031, 10, 1));
             CMDANC other = NewCourse("Altro corso", new DateTime(2031, 10, 2));
@@ -173,7 +174,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J06_course_lookups_answer_their_rows()
+        public void Course_lookups_answer_their_rows()
         {
             Assert.Equal(2, CMDCommon.StatoCorsoGet("", "", "").Rows.Count);
             Assert.Equal("Invio attestati in corso", CMDCommon.StatoCorsoGet("7", "", "").Rows[0]["Descrizione"]);
@@ -190,7 +191,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J07_places_are_found_by_region_province_and_name()
+        public void Places_are_found_by_region_province_and_name()
         {
             Assert.Equal(2, CMDCommon.RegioneGet("", "", "").Rows.Count);
             Assert.Equal("Lombardia", CMDCommon.RegioneGet("", "LOM", "").Rows[0]["Descrizione"]);
@@ -201,12 +202,12 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J45_a_refused_save_reports_the_service_reason_in_LastError()
+        public void A_refused_save_reports_the_service_reason_in_LastError()
         {
             CMDACP orphan = new CMDACP(0, 999999, "Tipo", "Senza corso");
             Assert.False(orphan.Save());
             Assert.Contains("FOREIGN KEY", orphan.LastError);
-            CMDACP fine = new CMDACP(0, NewCourse("J45", new DateTime(2031, 11, 1)).Id, "Tipo", "Con corso");
+            CMDACP fine = new CMDACP(0, NewCourse("Salvataggio", new DateTime(2031, 11, 1)).Id, "Tipo", "Con corso");
             Assert.True(fine.Save(), fine.LastError);
             Assert.Equal("", fine.LastError);
         }
@@ -227,7 +228,7 @@ namespace PrilaLio.Tests
         [Fact]
         public void Base_load_takes_the_first_row_and_tells_of_more_or_of_none()
         {
-            CMDANC course = NewCourse("Load", new DateTime(2032, 1, 1));
+            CMDANC course = NewCourse("Load", new DateTime(2033, 1, 1));
             Assert.True(new CMDACP(0, course.Id, "A", "Uno").Save());
             Assert.True(new CMDACP(0, course.Id, "B", "Due").Save());
             CMDACP acp = new CMDACP();

@@ -10,7 +10,7 @@ using Xunit;
 namespace PrilaLio.Tests
 {
     /// <summary>
-    /// Jobs J27-J38 (users, operators, cards, devices, requests, mailbox, member registry) through
+    /// The identity jobs (users, operators, cards, devices, requests, mailbox, member registry) through
     /// the library against the replacement service.
     /// </summary>
     [Collection("stub")]
@@ -41,7 +41,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J27_users_are_saved_and_loaded_by_id_fiscal_code_and_password()
+        public void Users_are_saved_and_loaded_by_id_fiscal_code_and_password()
         {
             CMDDATUser rossi = NewUser("RSSMRA85T10A562S", "segreta", "Rossi");
             CMDDATUser verdi = NewUser("VRDLCU70A01H501X", "altra", "Verdi");
@@ -85,7 +85,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J28_guest_users_are_saved_and_loaded_by_id_code_and_password()
+        public void Guest_users_are_saved_and_loaded_by_id_code_and_password()
         {
             CMDDATGuestUser guest = new CMDDATGuestUser(0, "OSPITE01", 2, "pw1", "Gino", "Ospite", "M", "gino@localhost", "");
             CMDDATGuestUser other = new CMDDATGuestUser(0, "OSPITE02", 2, "pw2", "Pia", "Ospite", "F", "pia@localhost", "");
@@ -107,7 +107,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J29_operators_are_saved_loaded_by_password_and_checked_for_grants()
+        public void Operators_are_saved_loaded_by_password_and_checked_for_grants()
         {
             int grants = (int)(CMDDATOperator.CMDDATOperatorGrant.Pubblicazione | CMDDATOperator.CMDDATOperatorGrant.AreaLegale);
             CMDDATOperator admin = new CMDDATOperator("admin.j29", "pw", "Amministratore", grants, "admin@localhost", "mailpw", "", "");
@@ -150,7 +150,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J30_user_cards_are_saved_loaded_and_found()
+        public void User_cards_are_saved_loaded_and_found()
         {
             CMDDATUserCard plastic = new CMDDATUserCard { UserId = 900, TipoCarta = 1, CATCode = "CAT1", Nome = "Laura", Cognome = "Bianchi", DataNascita = new DateTime(1992, 5, 10), CodiceFiscale = "BNCLRA92E50F205U", HasPhoto = true };
             CMDDATUserCard chip = new CMDDATUserCard { UserId = 900, TipoCarta = 2, CATCode = "CAT2", Nome = "Laura", Cognome = "Bianchi", DataNascita = new DateTime(1992, 5, 10), HasChip = true };
@@ -170,7 +170,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J31_user_certificates_are_uploaded_saved_and_reloaded()
+        public void User_certificates_are_uploaded_saved_and_reloaded()
         {
             CMDDATUserCertificates certificate = new CMDDATUserCertificates(0, 900, 2028, 2030, "triennio.pdf", true, false);
             PDTWS.CMDWSXResponse response = certificate.Save(new byte[] { 37, 80, 68, 70 });
@@ -190,7 +190,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J32_user_devices_are_loaded_saved_and_get_a_new_one_time_password_by_mail()
+        public void User_devices_are_loaded_saved_and_get_a_new_one_time_password_by_mail()
         {
             CMDDATUserDevice device = new CMDDATUserDevice();
             Assert.True(device.Load("DEV-1"), device.LastError);
@@ -213,7 +213,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J33_PEC_mailbox_requests_are_saved_loaded_and_notified()
+        public void PEC_mailbox_requests_are_saved_loaded_and_notified()
         {
             CMDDATUserPECRequest request = new CMDDATUserPECRequest { UserId = 900, Nome = "Laura", Cognome = "Bianchi", CodiceFiscale = "BNCLRA92E50F205U", Email = "laura.pec@localhost", CasellaEmailPEC = "laura.bianchi", DominioCasellaPEC = "pec.localhost", RequestStatusId = 1 };
             Assert.True(request.Save(), request.LastError);
@@ -230,7 +230,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J34_registration_requests_answer_result_and_error()
+        public void Registration_requests_answer_result_and_error()
         {
             PDTWS.CMDWSXResponse accepted = CMDCommon.UserRequestSet(0, "NUOVO00A01H501A", "nuovo@localhost");
             Assert.True(accepted.Result, accepted.ErrorDescription);
@@ -242,7 +242,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J35_availability_is_saved_found_and_deleted_by_id()
+        public void Availability_is_saved_found_and_deleted_by_id()
         {
             UserDisponibilita morning = new UserDisponibilita(0, 900, "Disponibile", "06 1", "a@localhost", 2, "Office", 1, 3, new DateTime(2030, 1, 1), new DateTime(2030, 6, 30), 1);
             UserDisponibilita summer = new UserDisponibilita(0, 901, "Disponibile", "06 2", "b@localhost", 0, "", 2, 1, new DateTime(2030, 7, 1), new DateTime(2030, 8, 31), 0);
@@ -266,7 +266,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J36_newsletter_users_are_saved_found_and_deleted()
+        public void Newsletter_users_are_saved_found_and_deleted()
         {
             CMDNLU reader = new CMDNLU(0, "Ada", "Lettrice", "Via Roma 3", "", "ada@localhost", 1);
             CMDNLU former = new CMDNLU(0, "Bruno", "Lettore", "", "", "bruno@localhost", 0);
@@ -286,7 +286,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J37_mailbox_lists_the_mails_the_service_spooled()
+        public void Mailbox_lists_the_mails_the_service_spooled()
         {
             CMDCommon.UserRequestSet(0, "MAILBX00A01H501A", "uno.j37@localhost");
             CMDCommon.UserRequestSet(0, "MAILBX00A01H501B", "due.j37@localhost");
@@ -299,7 +299,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J38_member_registry_loads_identification_personal_data_and_addresses()
+        public void Member_registry_loads_identification_personal_data_and_addresses()
         {
             CMDIAMIdentificazioneIscritto member = new CMDIAMIdentificazioneIscritto();
             Assert.True(member.Load(501), member.LastError);

@@ -14,7 +14,7 @@ namespace PrilaLio.Tests
     public class ModelRuleTests
     {
         [Fact]
-        public void J43_CutStringToCharsNum_cuts_visible_text_and_closes_open_tags()
+        public void CutStringToCharsNum_cuts_visible_text_and_closes_open_tags()
         {
             Assert.Equal("<p><b>Hello</b>...</p>", CMDCommon.CutStringToCharsNum("<p><b>Hello world</b></p>", 5));
             // With every tag closed before the cut, no "..." is added.

@@ -8,7 +8,7 @@ using Xunit;
 namespace PrilaLio.Tests
 {
     /// <summary>
-    /// Jobs J08-J14 (speakers, participants, secretariats, attendance, certificates) through the
+    /// The people jobs (speakers, participants, secretariats, attendance, certificates) through the
     /// library against the replacement service.
     /// </summary>
     [Collection("stub")]
@@ -61,7 +61,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J08_speakers_are_saved_found_checked_and_deleted()
+        public void Speakers_are_saved_found_checked_and_deleted()
         {
             CMDANR rossi = new CMDANR(0, "Mario", "Rossi", "RSSMRA85T10A562S", "Cardiologo", "", "mario@localhost", 1, DateTime.MinValue, "");
             CMDANR verdi = new CMDANR(0, "Luca", "Verdi", "", "Chirurgo", "cv.pdf", "luca@localhost", 0, new DateTime(1970, 1, 2), "Roma");
@@ -89,7 +89,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J09_course_speakers_are_saved_found_and_checked_for_certificates()
+        public void Course_speakers_are_saved_found_and_checked_for_certificates()
         {
             CMDANC course = CertifiableCourse((int)CMDENUTipoStatoCorso.Consuntivo_Certificabile);
             CMDANR speaker = new CMDANR(0, "Mario", "Rossi", "RSSMRA85T10A562S", "", "", "", 1, DateTime.MinValue, "");
@@ -137,7 +137,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J10_participants_are_saved_read_with_descriptions_found_and_deleted()
+        public void Participants_are_saved_read_with_descriptions_found_and_deleted()
         {
             CMDANC course = CertifiableCourse((int)CMDENUTipoStatoCorso.Inviata_Attestati_InCorso);
             CMDANP bianchi = NewParticipant(course.Id, 0, "Bianchi", "anna.bianchi@localhost");
@@ -199,7 +199,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J11_enrolment_sheet_shows_participant_course_and_session()
+        public void Enrolment_sheet_shows_participant_course_and_session()
         {
             CMDANC course = CourseJobTests.NewCourse("Scheda <ECG>", new DateTime(2030, 5, 1));
             NewSession(course.Id, "Prima giornata", new DateTime(2030, 5, 1, 9, 0, 0), new DateTime(2030, 5, 1, 13, 0, 0));
@@ -223,7 +223,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J12_secretariats_are_saved_read_by_ASO_ID_found_and_deleted()
+        public void Secretariats_are_saved_read_by_ASO_ID_found_and_deleted()
         {
             CMDASO north = new CMDASO { ASO_Descrizione = "Segreteria Nord", ASO_URL = "http://localhost/nord", ASO_FAX_VISIBLE = 1, ASO_EMAIL = "nord@localhost" };
             CMDASO south = new CMDASO { ASO_Descrizione = "Segreteria Sud", ASO_FAX_VISIBLE = 0 };
@@ -244,7 +244,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J13_attendance_is_confirmed_recorded_computed_and_undone()
+        public void Attendance_is_confirmed_recorded_computed_and_undone()
         {
             CMDANC course = CourseJobTests.NewCourse("Presenze", DateTime.Today);
             CMDACS session = NewSession(course.Id, "Oggi", DateTime.Now.AddHours(-1), DateTime.Now.AddHours(3));
@@ -315,7 +315,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J14_session_certificates_are_mailed_and_listed_as_sent()
+        public void Session_certificates_are_mailed_and_listed_as_sent()
         {
             CMDANC course = CourseJobTests.NewCourse("Attestati", new DateTime(2030, 7, 1));
             CMDACS session = NewSession(course.Id, "Unica", new DateTime(2030, 7, 1, 9, 0, 0), new DateTime(2030, 7, 1, 13, 0, 0));

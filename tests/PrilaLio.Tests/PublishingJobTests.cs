@@ -10,7 +10,7 @@ using Xunit;
 namespace PrilaLio.Tests
 {
     /// <summary>
-    /// Jobs J15-J26 (messages, publication records, files and attachments) through the library
+    /// The publishing jobs (messages, publication records, files and attachments) through the library
     /// against the replacement service.
     /// </summary>
     [Collection("stub")]
@@ -34,10 +34,10 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J15_messages_are_saved_cloned_found_typed_and_deleted()
+        public void Messages_are_saved_cloned_found_typed_and_deleted()
         {
-            CMDDATMessageSpooler first = NewMessage("Convegno", "Redazione J15", "Eventi J15");
-            CMDDATMessageSpooler second = NewMessage("Bando", "Segreteria J15", "Eventi J15");
+            CMDDATMessageSpooler first = NewMessage("Convegno", "Redazione convegni", "Eventi sociali");
+            CMDDATMessageSpooler second = NewMessage("Bando", "Segreteria bandi", "Eventi sociali");
 
             CMDDATMessageSpooler loaded = new CMDDATMessageSpooler();
             Assert.True(loaded.Load(first.Id), loaded.LastError);
@@ -53,16 +53,16 @@ namespace PrilaLio.Tests
             Assert.NotEqual(first.Id, copy.Id);
 
             DataTable bySegreteria = CMDCommon.MessageSpoolerGet(0, "", 0, "", 0, "", "", "", "", DateTime.MinValue, DateTime.MinValue,
-                DateTime.MinValue, DateTime.MinValue, -1, "Segreteria J15", "", 0, "");
+                DateTime.MinValue, DateTime.MinValue, -1, "Segreteria bandi", "", 0, "");
             Assert.Equal(second.Id, bySegreteria.Rows.Cast<DataRow>().Single()["Id"]);
             Assert.Equal(3, CMDCommon.MessageSpoolerGetAll(0, "", 0, "", 0, "", "", "", "", DateTime.MinValue, DateTime.MinValue,
-                DateTime.MinValue, DateTime.MinValue, -1, "", "Eventi J15", 0).Rows.Count);
+                DateTime.MinValue, DateTime.MinValue, -1, "", "Eventi sociali", 0).Rows.Count);
             Assert.Equal("News", loaded.loadEnu(1).Rows[0]["Caption"]);
             Assert.Equal("T_MSDGare", CMDCommon.MessageTypeGet("31", "", "").Rows[0]["MSDName"]);
 
             DataTable authors = CMDCommon.CMDDATMessageSpoolerAuthorGet();
-            Assert.Equal(1, authors.Rows.Cast<DataRow>().Count(r => (string)r["Author"] == "Redazione J15"));
-            Assert.Equal(1, CMDCommon.CMDDATMessageSpoolerCategoriaGet().Rows.Cast<DataRow>().Count(r => (string)r["Categoria"] == "Eventi J15"));
+            Assert.Equal(1, authors.Rows.Cast<DataRow>().Count(r => (string)r["Author"] == "Redazione convegni"));
+            Assert.Equal(1, CMDCommon.CMDDATMessageSpoolerCategoriaGet().Rows.Cast<DataRow>().Count(r => (string)r["Categoria"] == "Eventi sociali"));
 
             int id = second.Id;
             Assert.True(second.Delete(), second.LastError);
@@ -70,7 +70,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J16_message_preview_fills_the_standard_template()
+        public void Message_preview_fills_the_standard_template()
         {
             CMDDATMessageSpooler message = NewMessage("Orari <estivi>", "Redazione", "");
             string html = message.GetHTMLPreview();
@@ -80,7 +80,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J17_publication_history_is_kept_per_message()
+        public void Publication_history_is_kept_per_message()
         {
             CMDDATMessageSpooler message = NewMessage("Storico", "Redazione", "");
             Assert.NotNull(CMDCommon.CMDDATMessageSpoolerHistorySet(0, "PUB", message.Id, new DateTime(2030, 9, 2)));
@@ -91,7 +91,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J18_first_page_messages_are_saved_found_and_deleted()
+        public void First_page_messages_are_saved_found_and_deleted()
         {
             CMDDATMessageSpooler message = NewMessage("Prima pagina", "Redazione", "");
             CMDFirstMessage banner = new CMDFirstMessage(0, message.Id, 1, "banner.jpg");
@@ -112,7 +112,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J19_msdDelete_removes_the_detail_record_named_by_the_message_type()
+        public void msdDelete_removes_the_detail_record_named_by_the_message_type()
         {
             CMDDATMessageSpooler byType = NewMessage("Rubrica", "Redazione", "null", "30", 2);
             CMDDATMessageSpooler byCategory = NewMessage("Gara", "Redazione", "31", "30", 1);
@@ -127,7 +127,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J20_combo_types_are_set_found_and_deleted()
+        public void Combo_types_are_set_found_and_deleted()
         {
             int first = (int)CMDCommon.EnuComboTypeSet(0, "Affidamento diretto", "T_MSDGare", "Procedura").Rows[0]["Id"];
             CMDCommon.EnuComboTypeSet(0, "Procedura aperta", "T_MSDGare", "Procedura");
@@ -139,20 +139,20 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J21_payments_are_set_found_and_deleted()
+        public void Payments_are_set_found_and_deleted()
         {
             CMDDATMessageSpooler message = NewMessage("Pagamenti", "Redazione", "");
-            int rent = (int)CMDCommon.PagamentiSet(0, message.Id, "Affitto sede", 1200.50M, new DateTime(2030, 10, 1), "op", "Immobiliare J21", "Locazioni", new DateTime(2030, 9, 30)).Rows[0]["Id"];
-            CMDCommon.PagamentiSet(0, message.Id, "Pulizie", 300M, new DateTime(2030, 10, 1), "op", "Pulizie J21", "Servizi", new DateTime(2030, 9, 15));
+            int rent = (int)CMDCommon.PagamentiSet(0, message.Id, "Affitto sede", 1200.50M, new DateTime(2030, 10, 1), "op", "Immobiliare Centro", "Locazioni", new DateTime(2030, 9, 30)).Rows[0]["Id"];
+            CMDCommon.PagamentiSet(0, message.Id, "Pulizie", 300M, new DateTime(2030, 10, 1), "op", "Pulizie Centro", "Servizi", new DateTime(2030, 9, 15));
             Assert.Equal(2, CMDCommon.PagamentiGet(0, message.Id, DateTime.MinValue, "", "", DateTime.MinValue).Rows.Count);
-            DataRow found = CMDCommon.PagamentiGet(0, 0, DateTime.MinValue, "Immobiliare J21", "", DateTime.MinValue).Rows[0];
+            DataRow found = CMDCommon.PagamentiGet(0, 0, DateTime.MinValue, "Immobiliare Centro", "", DateTime.MinValue).Rows[0];
             Assert.Equal(1200.50M, found["Importo"]);
             Assert.NotNull(CMDCommon.PagamentoDelete(rent));
             Assert.Single(CMDCommon.PagamentiGet(0, message.Id, DateTime.MinValue, "", "", DateTime.MinValue).Rows);
         }
 
         [Fact]
-        public void J22_reports_list_the_records_of_the_year()
+        public void Reports_list_the_records_of_the_year()
         {
             Assert.Equal("CIG2", CMDCommon.AnacGet("2031").Rows.Cast<DataRow>().Single()["Cig"]);
             Assert.Empty(CMDCommon.AnacGet("1999").Rows);
@@ -166,7 +166,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J23_legal_records_are_set_found_and_deleted()
+        public void Legal_records_are_set_found_and_deleted()
         {
             int id = (int)CMDCommon.LegaleSet(0, "avvocato.j23", "Ufficio legale", "WS-LEG").Rows[0]["Id"];
             CMDCommon.LegaleSet(0, "praticante.j23", "Ufficio legale", "WS-LEG");
@@ -177,7 +177,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J24_tree_view_nodes_and_their_grants()
+        public void Tree_view_nodes_and_their_grants()
         {
             int root = (int)CMDCommon.TreeviewSet(0, "", "Trasparenza", "Amministrazione trasparente", "D.Lgs. 33/2013", "art. 1", "").Rows[0]["Node_PK"];
             int child = (int)CMDCommon.TreeviewSet(0, root.ToString(), "Bandi", "Bandi di gara", "", "", "").Rows[0]["Node_PK"];
@@ -194,10 +194,10 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J25_files_are_saved_found_listed_and_deleted()
+        public void Files_are_saved_found_listed_and_deleted()
         {
-            CMDFile circular = new CMDFile(0, "circolare.pdf", 2, "Circolare 1", "Prima circolare", new DateTime(2030, 1, 10), 1, 0, "Presidente J25", "Ordine J25");
-            CMDFile minutes = new CMDFile(0, "verbale.pdf", 1, "Verbale", "Verbale di consiglio", new DateTime(2030, 2, 10), 0, 0, "Segretario J25", "Consiglio J25");
+            CMDFile circular = new CMDFile(0, "circolare.pdf", 2, "Circolare 1", "Prima circolare", new DateTime(2030, 1, 10), 1, 0, "Presidente del consiglio", "Ordine del giorno");
+            CMDFile minutes = new CMDFile(0, "verbale.pdf", 1, "Verbale", "Verbale di consiglio", new DateTime(2030, 2, 10), 0, 0, "Segretario del consiglio", "Consiglio direttivo");
             Assert.True(circular.Save(), circular.LastError);
             Assert.True(minutes.Save(), minutes.LastError);
 
@@ -206,8 +206,8 @@ namespace PrilaLio.Tests
             Assert.Equal("circolare.pdf", loaded.FilePath);
             Assert.Equal(new DateTime(2030, 1, 10), loaded.ReferenceDate);
             Assert.Equal(minutes.Id, CMDCommon.CMDFileGet(0, "", 1, "", "", new DateTime(2030, 2, 1), new DateTime(2030, 2, 28), -1, 0, "", "").Rows[0]["Id"]);
-            Assert.Contains(CMDCommon.CMDFileAuthorGet().Rows.Cast<DataRow>(), r => (string)r["Author"] == "Presidente J25");
-            Assert.Contains(CMDCommon.CMDFileSubjectGet().Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Consiglio J25");
+            Assert.Contains(CMDCommon.CMDFileAuthorGet().Rows.Cast<DataRow>(), r => (string)r["Author"] == "Presidente del consiglio");
+            Assert.Contains(CMDCommon.CMDFileSubjectGet().Rows.Cast<DataRow>(), r => (string)r["Subject"] == "Consiglio direttivo");
             Assert.Equal("Circolari", CMDCommon.FileTypeGet("", "", "", 1, "").Rows[0]["Caption"]);
 
             int id = minutes.Id;
@@ -216,7 +216,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J26_attachments_are_uploaded_written_into_their_record_and_detached()
+        public void Attachments_are_uploaded_written_into_their_record_and_detached()
         {
             CMDDATMessageSpooler message = NewMessage("Allegati", "Redazione", "");
             foreach (string name in new[] { "a.txt", "b.txt" })

@@ -11,8 +11,8 @@ using Xunit;
 namespace PrilaLio.Tests
 {
     /// <summary>
-    /// Jobs J39-J42 (queries, settings, enums, menu) through the library against the replacement
-    /// service, and J44 (client configuration in the registry).
+    /// The service jobs (queries, settings, enums, menu) through the library against the replacement
+    /// service, and the client configuration in the registry.
     /// </summary>
     [Collection("stub")]
     public class ServiceJobTests
@@ -25,7 +25,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J39_saved_queries_are_loaded_and_executed_read_only()
+        public void Saved_queries_are_loaded_and_executed_read_only()
         {
             CMDINQQuery query = new CMDINQQuery();
             Assert.True(query.Load(1), query.LastError);
@@ -47,7 +47,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J40_service_settings_are_read_by_key()
+        public void Service_settings_are_read_by_key()
         {
             Assert.True(CMDCommon.isTestEnvironment());
             Assert.Equal("PDTWS stub", CMDCommon.EnvironmentDescription());
@@ -65,7 +65,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J41_enum_tables_are_read_by_name()
+        public void Enum_tables_are_read_by_name()
         {
             DataTable states = CMDCommon.GetEnum("ENUUserCardStatus");
             Assert.Equal(new[] { "Attiva", "Sospesa", "Cessata" }, states.Rows.Cast<DataRow>().Select(r => (string)r["Descrizione"]));
@@ -75,7 +75,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J42_menu_items_build_pages_and_their_tree()
+        public void Menu_items_build_pages_and_their_tree()
         {
             List<PageDbMenu> pages = CMDCommon.GetMenuItems().Rows.Cast<DataRow>().Select(r => new PageDbMenu(r)).ToList();
             Assert.Equal(3, pages.Count);
@@ -91,7 +91,7 @@ namespace PrilaLio.Tests
     }
 
     /// <summary>
-    /// J44: the client configuration kept in the registry (Mono emulates it per user).
+    /// The client configuration kept in the registry (Mono emulates it per user).
     /// </summary>
     public class ConfigurationJobTests : IDisposable
     {
@@ -108,7 +108,7 @@ namespace PrilaLio.Tests
         }
 
         [Fact]
-        public void J44_client_configuration_falls_back_to_defaults_and_derives_paths_from_stored_roots()
+        public void Client_configuration_falls_back_to_defaults_and_derives_paths_from_stored_roots()
         {
             CMDCFGConfiguration config = new CMDCFGConfiguration();
             Assert.Equal("C:\\BRATAFEN\\Manager\\Log\\", config.LogFolderRoot);
